@@ -4,7 +4,59 @@ namespace BrabeRel.Mail.SM10 {
     using System.Xml.Serialization;
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="svcServerAdminSoap")]
     public partial class svcServerAdmin : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private GetHarvestingAbuseDetectionRulesCompletedEventHandler dv;
+        
+        private GetInternalSpammerNotificationAbuseDetectionRulesCompletedEventHandler dw;
+        
+        private AddSMTPBlockedSenderCompletedEventHandler dx;
+        
+        private DeleteSpamAssassinServerCompletedEventHandler dy;
+        
+        private AddSpamAssassinServerCompletedEventHandler dz;
+        
+        private ListSpamAssassinServersCompletedEventHandler ea;
+        
+        private GetRequestedSystemSettingsCompletedEventHandler eb;
+        
+        private SetRequestedSystemSettingsCompletedEventHandler ec;
+        
+        private GetSpoolMessageCountCompletedEventHandler ed;
+        
+        private ListGreylistingFiltersCompletedEventHandler ee;
+        
+        private ListPortsAssignedToIPCompletedEventHandler ef;
+        
+        private RemovePortFromIPCompletedEventHandler eg;
+        
+        private AssignPortToIPCompletedEventHandler eh;
+        
+        private ListGatewaysCompletedEventHandler ei;
+        
+        private GetGatewayCompletedEventHandler ej;
+        
+        private GetGlobalTrustedSendersCompletedEventHandler ek;
+        
+        private AddGlobalTrustedSenderCompletedEventHandler el;
+        
+        private DeleteGlobalTrustedSenderCompletedEventHandler em;
+        
+        private DeleteGreylistingFilterCompletedEventHandler en;
+        
+        private GetWhitelistEntriesCompletedEventHandler eo;
+        
+        private GetBlacklistEntriesCompletedEventHandler ep;
+        
+        private SetBlacklistEntryCompletedEventHandler eq;
+        
+        private SetWhitelistEntryCompletedEventHandler er;
+        
+        private AddGreylistingFilterCompletedEventHandler es;
+        
+        private AddSmtpAuthenticationBypassCompletedEventHandler et;
+        
         
         /// <remarks/>
         public event GetHarvestingAbuseDetectionRulesCompletedEventHandler GetHarvestingAbuseDetectionRulesCompleted {

@@ -9,13 +9,6 @@ namespace BrabeRel.EnterpriseServer {
     using BrabeRel.Providers.HostedSolution;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="esExchangeServerSoap", Namespace="http://elvilio/braberel/enterpriseserver")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceProviderItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseStatistics))]
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
 
         /// <remarks/>

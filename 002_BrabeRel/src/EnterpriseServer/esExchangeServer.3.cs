@@ -4,10 +4,59 @@ namespace BrabeRel.EnterpriseServer {
     using System;
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Design;
-    using Microsoft.Web.Services3.Messaging;
 
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private GetMailboxPermissionsCompletedEventHandler bt;
+        
+        private SetMailboxPermissionsCompletedEventHandler bu;
+        
+        private CreateContactCompletedEventHandler bv;
+        
+        private DeleteContactCompletedEventHandler bw;
+        
+        private GetContactGeneralSettingsCompletedEventHandler bx;
+        
+        private SetContactGeneralSettingsCompletedEventHandler bz;
+        
+        private GetContactMailFlowSettingsCompletedEventHandler ca;
+        
+        private SetContactMailFlowSettingsCompletedEventHandler cb;
+        
+        private CreateDistributionListCompletedEventHandler cd;
+        
+        private DeleteDistributionListCompletedEventHandler ce;
+        
+        private GetDistributionListGeneralSettingsCompletedEventHandler cf;
+        
+        private SetDistributionListGeneralSettingsCompletedEventHandler cg;
+        
+        private GetDistributionListMailFlowSettingsCompletedEventHandler ch;
+        
+        private SetDistributionListMailFlowSettingsCompletedEventHandler ci;
+        
+        private GetDistributionListEmailAddressesCompletedEventHandler cj;
+        
+        private AddDistributionListEmailAddressCompletedEventHandler ck;
+        
+        private SetDistributionListPrimaryEmailAddressCompletedEventHandler cl;
+        
+        private DeleteDistributionListEmailAddressesCompletedEventHandler cm;
+        
+        private SetDistributionListPermissionsCompletedEventHandler cn;
+        
+        private GetDistributionListPermissionsCompletedEventHandler co;
+        
+        private GetMobileDevicesCompletedEventHandler cp;
+        
+        private GetMobileDeviceCompletedEventHandler cq;
+        
+        private WipeDataFromDeviceCompletedEventHandler cr;
+        
+        private CancelRemoteWipeRequestCompletedEventHandler cs;
+        
+        private RemoveDeviceCompletedEventHandler ct;
+        
         
         /// <remarks/>
         public event GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompleted {

@@ -5,7 +5,85 @@ namespace BrabeRel.Providers.Exchange {
     using Microsoft.Web.Services3;
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="ExchangeServerSoap", Namespace="http://elvilio/braberel/server/")]
     public partial class ExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        public ServiceProviderSettingsSoapHeader ServiceProviderSettingsSoapHeaderValue;
+        
+        private System.Threading.SendOrPostCallback GetContactMailFlowSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetContactMailFlowSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateDistributionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteDistributionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDistributionListGeneralSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetDistributionListGeneralSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDistributionListMailFlowSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetDistributionListMailFlowSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDistributionListEmailAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetDistributionListEmailAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetDistributionListPrimaryEmailAddressOperationCompleted;
+        
+        private SetMailboxGeneralSettingsCompletedEventHandler bu;
+        
+        private GetMailboxMailFlowSettingsCompletedEventHandler bv;
+        
+        private SetMailboxMailFlowSettingsCompletedEventHandler bw;
+        
+        private GetMailboxAdvancedSettingsCompletedEventHandler bx;
+        
+        private SetMailboxAdvancedSettingsCompletedEventHandler bz;
+        
+        private GetMailboxEmailAddressesCompletedEventHandler ca;
+        
+        private SetMailboxEmailAddressesCompletedEventHandler cb;
+        
+        private SetMailboxPrimaryEmailAddressCompletedEventHandler cc;
+        
+        private SetMailboxPermissionsCompletedEventHandler cd;
+        
+        private GetMailboxPermissionsCompletedEventHandler ce;
+        
+        private GetMailboxStatisticsCompletedEventHandler cf;
+        
+        private CreateContactCompletedEventHandler cg;
+        
+        private DeleteContactCompletedEventHandler ch;
+        
+        private GetContactGeneralSettingsCompletedEventHandler ci;
+        
+        private SetContactGeneralSettingsCompletedEventHandler cj;
+        
+        private GetContactMailFlowSettingsCompletedEventHandler ck;
+        
+        private SetContactMailFlowSettingsCompletedEventHandler cl;
+        
+        private CreateDistributionListCompletedEventHandler cm;
+        
+        private DeleteDistributionListCompletedEventHandler cn;
+        
+        private GetDistributionListGeneralSettingsCompletedEventHandler co;
+        
+        private SetDistributionListGeneralSettingsCompletedEventHandler cp;
+        
+        private GetDistributionListMailFlowSettingsCompletedEventHandler cq;
+        
+        private SetDistributionListMailFlowSettingsCompletedEventHandler cr;
+        
+        private GetDistributionListEmailAddressesCompletedEventHandler cs;
+        
+        private SetDistributionListEmailAddressesCompletedEventHandler ct;
+        
+        private SetDistributionListPrimaryEmailAddressCompletedEventHandler cu;
+        
         
         /// <summary>
         /// Each event here stores its subscribers in a private delegate field through explicit add
@@ -161,5 +239,17 @@ namespace BrabeRel.Providers.Exchange {
             add { ct += value; }
             remove { ct -= value; }
         }
+        
+        public event SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompleted {
+            add { cu += value; }
+            remove { cu -= value; }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvilio/braberel/server/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://elvilio/braberel/server/", IsNullable=false)]
+    public class ServiceProviderSettingsSoapHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        public string[] Settings;
     }
 }

@@ -4,7 +4,6 @@ namespace BrabeRel.Providers.Exchange {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using Microsoft.Web.Services3.Design;
     using Microsoft.Web.Services3;
     
     

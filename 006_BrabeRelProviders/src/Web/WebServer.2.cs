@@ -3,12 +3,60 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using BrabeRel.Providers;
-using BrabeRel.Providers.Common;
 using BrabeRel.Providers.Web;
-using BrabeRel.Providers.Utils;
 
 namespace BrabeRel.Providers.Web {
 	public partial class WebServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+		private GetHeliconApeFoldersCompletedEventHandler qd;
+		
+		private GetHeliconApeHttpdFolderCompletedEventHandler qe;
+		
+		private GetHeliconApeFolderCompletedEventHandler qf;
+		
+		private UpdateHeliconApeFolderCompletedEventHandler qg;
+		
+		private UpdateHeliconApeHttpdFolderCompletedEventHandler qh;
+		
+		private DeleteHeliconApeFolderCompletedEventHandler qi;
+		
+		private GetHeliconApeUsersCompletedEventHandler qj;
+		
+		private GetHeliconApeUserCompletedEventHandler qk;
+		
+		private UpdateHeliconApeUserCompletedEventHandler ql;
+		
+		private DeleteHeliconApeUserCompletedEventHandler qm;
+		
+		private GetHeliconApeGroupsCompletedEventHandler qn;
+		
+		private GetHeliconApeGroupCompletedEventHandler qo;
+		
+		private UpdateHeliconApeGroupCompletedEventHandler qp;
+		
+		private GrantWebDeployPublishingAccessCompletedEventHandler qq;
+		
+		private RevokeWebDeployPublishingAccessCompletedEventHandler qr;
+		
+		private DeleteHeliconApeGroupCompletedEventHandler qs;
+		
+		private CheckLoadUserProfileCompletedEventHandler qt;
+		
+		private EnableLoadUserProfileCompletedEventHandler qu;
+		
+		private InitFeedsCompletedEventHandler qv;
+		
+		private SetResourceLanguageCompletedEventHandler qw;
+		
+		private GetGalleryLanguagesCompletedEventHandler qx;
+		
+		private GetGalleryCategoriesCompletedEventHandler qy;
+		
+		private GetGalleryApplicationsCompletedEventHandler qz;
+		
+		private GetGalleryApplicationsFilteredCompletedEventHandler ra;
+		
+		private IsMsDeployInstalledCompletedEventHandler rb;
+		
 		
         /// <remarks/>
         public event GetHeliconApeFoldersCompletedEventHandler GetHeliconApeFoldersCompleted {

@@ -1,5 +1,61 @@
 namespace BrabeRel.Providers.Web {
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebServerSoap", Namespace="http://elvilio/braberel/server/")]
     public partial class WebServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private UpdateVirtualDirectoryCompletedEventHandler pc;
+        
+        private DeleteVirtualDirectoryCompletedEventHandler pd;
+        
+        private IsFrontPageSystemInstalledCompletedEventHandler pe;
+        
+        private IsFrontPageInstalledCompletedEventHandler pf;
+        
+        private InstallFrontPageCompletedEventHandler pg;
+        
+        private UninstallFrontPageCompletedEventHandler ph;
+        
+        private ChangeFrontPagePasswordCompletedEventHandler pi;
+        
+        private IsColdFusionSystemInstalledCompletedEventHandler pj;
+        
+        private GrantWebSiteAccessCompletedEventHandler pk;
+        
+        private InstallSecuredFoldersCompletedEventHandler pl;
+        
+        private UninstallSecuredFoldersCompletedEventHandler pm;
+        
+        private GetFoldersCompletedEventHandler pn;
+        
+        private GetFolderCompletedEventHandler po;
+        
+        private UpdateFolderCompletedEventHandler pp;
+        
+        private DeleteFolderCompletedEventHandler pq;
+        
+        private GetUsersCompletedEventHandler pr;
+        
+        private GetUserCompletedEventHandler ps;
+        
+        private UpdateUserCompletedEventHandler pt;
+        
+        private DeleteUserCompletedEventHandler pu;
+        
+        private GetGroupsCompletedEventHandler pv;
+        
+        private GetGroupCompletedEventHandler pw;
+        
+        private UpdateGroupCompletedEventHandler px;
+        
+        private DeleteGroupCompletedEventHandler py;
+        
+        private GetHeliconApeStatusCompletedEventHandler pz;
+        
+        private InstallHeliconApeCompletedEventHandler qa;
+        
+        private EnableHeliconApeCompletedEventHandler qb;
+        
+        private DisableHeliconApeCompletedEventHandler qc;
+        
 
         /// <remarks/>
         public event UpdateVirtualDirectoryCompletedEventHandler UpdateVirtualDirectoryCompleted {

@@ -1,5 +1,58 @@
 namespace BrabeRel.Ecommerce.EnterpriseServer {
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private SetPaymentMethodCompletedEventHandler ks;
+        
+        private DeletePaymentMethodCompletedEventHandler kt;
+        
+        private AddTaxationCompletedEventHandler ku;
+        
+        private UpdateTaxationCompletedEventHandler kv;
+        
+        private DeleteTaxationCompletedEventHandler kw;
+        
+        private GetTaxationCompletedEventHandler kx;
+        
+        private GetTaxationsCountCompletedEventHandler ky;
+        
+        private GetTaxationsPagedCompletedEventHandler kz;
+        
+        private GetStoreSettingsCompletedEventHandler la;
+        
+        private SetStoreSettingsCompletedEventHandler lb;
+        
+        private SetInvoiceNotificationCompletedEventHandler lc;
+        
+        private SetPaymentReceivedNotificationCompletedEventHandler ld;
+        
+        private SetServiceActivatedNotificationCompletedEventHandler le;
+        
+        private SetServiceCancelledNotificationCompletedEventHandler lf;
+        
+        private SetServiceSuspendedNotificationCompletedEventHandler lg;
+        
+        private IsSupportedPluginActiveCompletedEventHandler lh;
+        
+        private IsInvoiceProcessedCompletedEventHandler li;
+        
+        private GetCustomersPaymentsCountCompletedEventHandler lj;
+        
+        private GetCustomersPaymentsPagedCompletedEventHandler lk;
+        
+        private DeleteCustomerPaymentCompletedEventHandler ll;
+        
+        private ChangeCustomerPaymentStatusCompletedEventHandler lm;
+        
+        private GetCustomersInvoicesCountCompletedEventHandler ln;
+        
+        private GetCustomersInvoicesPagedCompletedEventHandler lo;
+        
+        private GetCustomerInvoiceFormattedCompletedEventHandler lp;
+        
+        private GetCustomerInvoiceCompletedEventHandler lq;
+        
+        private AddCustomerPaymentCompletedEventHandler lr;
+        
         /// <summary>
         /// Each Completed event is paired with its own backing delegate field, so a subscriber is
         /// called only for the operation it subscribed to. Add and remove go through += and -=,

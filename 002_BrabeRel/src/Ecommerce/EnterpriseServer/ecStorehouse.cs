@@ -9,6 +9,61 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
     /// <remarks/>
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private UpdateTopLevelDomainCompletedEventHandler jr;
+        
+        private GetProductsCountByTypeCompletedEventHandler js;
+        
+        private GetProductsPagedByTypeCompletedEventHandler jt;
+        
+        private GetHostingPlansTakenCompletedEventHandler ju;
+        
+        private GetHostingAddonsTakenCompletedEventHandler jv;
+        
+        private GetHostingPlanCompletedEventHandler jw;
+        
+        private GetHostingAddonCompletedEventHandler jx;
+        
+        private GetHostingPlanCyclesCompletedEventHandler jy;
+        
+        private GetHostingAddonCyclesCompletedEventHandler jz;
+        
+        private GetProductHighlightsCompletedEventHandler ka;
+        
+        private GetProductCategoriesCompletedEventHandler kb;
+        
+        private GetProductCategoriesIdsCompletedEventHandler kc;
+        
+        private DeleteProductCompletedEventHandler kd;
+        
+        private GetAddonProductsCompletedEventHandler ke;
+        
+        private GetAddonProductsIdsCompletedEventHandler kf;
+        
+        private GetProductsByTypeCompletedEventHandler kg;
+        
+        private GetTopLevelDomainsPagedCompletedEventHandler kh;
+        
+        private GetTopLevelDomainCompletedEventHandler ki;
+        
+        private GetTopLevelDomainCyclesCompletedEventHandler kj;
+        
+        private GetSupportedPluginsByGroupCompletedEventHandler kk;
+        
+        private GetPaymentMethodCompletedEventHandler kl;
+        
+        private SetPaymentProfileCompletedEventHandler km;
+        
+        private GetPaymentProfileCompletedEventHandler kn;
+        
+        private DeletePaymentProfileCompletedEventHandler ko;
+        
+        private PaymentProfileExistsCompletedEventHandler kp;
+        
+        private GetPluginPropertiesCompletedEventHandler kq;
+        
+        private SetPluginPropertiesCompletedEventHandler kr;
+        
+        
         /// <remarks/>
         public event UpdateTopLevelDomainCompletedEventHandler UpdateTopLevelDomainCompleted {
             // Each event in this class stores its handlers in a separate field, so adding a

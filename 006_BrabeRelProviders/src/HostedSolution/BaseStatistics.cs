@@ -1,0 +1,6 @@
+namespace BrabeRel.Providers.HostedSolution {
+    
+    [System.SerializableAttribute()]
+    public class BaseStatistics {
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrabeRel.Providers.HostedSolution {
+    
+    [System.SerializableAttribute()]
+    public class ExchangeEmailAddress {
+        
+        public string EmailAddress;
+        
+        public bool IsPrimary;
+    }
+}

@@ -1,0 +1,6 @@
+namespace BrabeRel.Providers {
+    
+    [System.SerializableAttribute()]
+    public class ServiceProviderItem {
+    }
+}
