@@ -82,7 +82,7 @@ namespace BrabeRel.EnterpriseServer {
                     // change is lost.
                     h = System.Threading.Interlocked.CompareExchange(ref this.bt, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribing mirrors add, with Remove in place of Combine, and follows the same
             // snapshot, build and compare order.
@@ -101,7 +101,7 @@ namespace BrabeRel.EnterpriseServer {
                     // another thread has just added.
                     h = System.Threading.Interlocked.CompareExchange(ref this.bt, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -118,7 +118,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bu, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribing retries on this.bu until no other thread has changed it between the
             // snapshot and the exchange.
@@ -130,7 +130,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bu, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -146,7 +146,7 @@ namespace BrabeRel.EnterpriseServer {
                     CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bv, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.bv. A handler that was never added leaves the list as it is,
             // and the loop ends after one pass.
@@ -158,7 +158,7 @@ namespace BrabeRel.EnterpriseServer {
                     CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bv, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -174,7 +174,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bw, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.bw. Removing the last remaining handler sets the field back to
             // null.
@@ -186,7 +186,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bw, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -202,7 +202,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bx, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.bx, using the same retry rule as subscribing.
             remove {
@@ -213,7 +213,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bx, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -229,7 +229,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bz, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.bz, retrying until the exchange sees the snapshot it started
             // from.
@@ -241,7 +241,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.bz, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -256,7 +256,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ca, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ca. Only one occurrence of a duplicated handler is removed per
             // call.
@@ -268,7 +268,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ca, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -284,7 +284,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cb, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cb. A failed exchange means the list changed, so the removal
             // is redone on the newer list.
@@ -296,7 +296,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cb, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -312,7 +312,7 @@ namespace BrabeRel.EnterpriseServer {
                     CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cd, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cd, retrying on concurrent changes.
             remove {
@@ -323,7 +323,7 @@ namespace BrabeRel.EnterpriseServer {
                     CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cd, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -338,7 +338,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ce, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ce. Removing an absent handler is a no-op.
             remove {
@@ -349,7 +349,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ce, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -364,7 +364,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cf, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cf through compare-and-retry.
             remove {
@@ -375,7 +375,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cf, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -391,7 +391,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cg, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cg, which becomes null once no handlers remain.
             remove {
@@ -402,7 +402,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cg, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -417,7 +417,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ch, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ch, with the same loop as above.
             remove {
@@ -428,7 +428,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ch, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -444,7 +444,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ci, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ci, redoing Remove on the current list whenever the exchange
             // fails.
@@ -456,7 +456,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ci, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -471,7 +471,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cj, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cj. Only the last matching occurrence is removed.
             remove {
@@ -482,7 +482,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cj, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -497,7 +497,7 @@ namespace BrabeRel.EnterpriseServer {
                     AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ck, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ck.
             remove {
@@ -508,7 +508,7 @@ namespace BrabeRel.EnterpriseServer {
                     AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ck, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -523,7 +523,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cl, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cl.
             remove {
@@ -534,7 +534,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cl, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -549,7 +549,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cm, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cm.
             remove {
@@ -560,7 +560,7 @@ namespace BrabeRel.EnterpriseServer {
                     DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cm, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -575,7 +575,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cn, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cn.
             remove {
@@ -586,7 +586,7 @@ namespace BrabeRel.EnterpriseServer {
                     SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cn, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -602,7 +602,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.co, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.co.
             remove {
@@ -613,7 +613,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.co, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -629,7 +629,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cp, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cp.
             remove {
@@ -640,7 +640,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cp, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -655,7 +655,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cq, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cq.
             remove {
@@ -666,7 +666,7 @@ namespace BrabeRel.EnterpriseServer {
                     GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cq, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -681,7 +681,7 @@ namespace BrabeRel.EnterpriseServer {
                     WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cr, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cr. Removing a handler that is not there leaves the field
             // unchanged.
@@ -693,7 +693,7 @@ namespace BrabeRel.EnterpriseServer {
                     WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cr, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -709,7 +709,7 @@ namespace BrabeRel.EnterpriseServer {
                     CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cs, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.cs.
             remove {
@@ -720,7 +720,7 @@ namespace BrabeRel.EnterpriseServer {
                     CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.cs, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
         
@@ -735,7 +735,7 @@ namespace BrabeRel.EnterpriseServer {
                     RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ct, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
             // Unsubscribe from this.ct. Removing the only handler leaves the field null.
             remove {
@@ -746,7 +746,7 @@ namespace BrabeRel.EnterpriseServer {
                     RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.ct, j, i);
                 }
-                while ((h != i));
+                while (((object)h != (object)i));
             }
         }
     }

@@ -194,7 +194,7 @@ namespace BrabeRel.Providers.Exchange {
         }
         
         /// <summary>
-        /// The distribution list events use cm through ct, in declaration order.
+        /// The distribution list events use cm through cu, in declaration order.
         /// </summary>
         public event CreateDistributionListCompletedEventHandler CreateDistributionListCompleted {
             add { cm += value; }
