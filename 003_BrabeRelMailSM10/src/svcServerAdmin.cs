@@ -7,223 +7,224 @@ namespace BrabeRel.Mail.SM10 {
     [System.Web.Services.WebServiceBindingAttribute(Name="svcServerAdminSoap")]
     public partial class svcServerAdmin : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private GetHarvestingAbuseDetectionRulesCompletedEventHandler dv;
+        private GetHarvestingAbuseDetectionRulesCompletedEventHandler GetHarvestingAbuseDetectionRulesCompletedEvent;
         
-        private GetInternalSpammerNotificationAbuseDetectionRulesCompletedEventHandler dw;
+        private GetInternalSpammerNotificationAbuseDetectionRulesCompletedEventHandler GetInternalSpammerNotificationAbuseDetectionRulesCompletedEvent;
         
-        private AddSMTPBlockedSenderCompletedEventHandler dx;
+        private AddSMTPBlockedSenderCompletedEventHandler AddSMTPBlockedSenderCompletedEvent;
         
-        private DeleteSpamAssassinServerCompletedEventHandler dy;
+        private DeleteSpamAssassinServerCompletedEventHandler DeleteSpamAssassinServerCompletedEvent;
         
-        private AddSpamAssassinServerCompletedEventHandler dz;
+        private AddSpamAssassinServerCompletedEventHandler AddSpamAssassinServerCompletedEvent;
         
-        private ListSpamAssassinServersCompletedEventHandler ea;
+        private ListSpamAssassinServersCompletedEventHandler ListSpamAssassinServersCompletedEvent;
         
-        private GetRequestedSystemSettingsCompletedEventHandler eb;
+        private GetRequestedSystemSettingsCompletedEventHandler GetRequestedSystemSettingsCompletedEvent;
         
-        private SetRequestedSystemSettingsCompletedEventHandler ec;
+        private SetRequestedSystemSettingsCompletedEventHandler SetRequestedSystemSettingsCompletedEvent;
         
-        private GetSpoolMessageCountCompletedEventHandler ed;
+        private GetSpoolMessageCountCompletedEventHandler GetSpoolMessageCountCompletedEvent;
         
-        private ListGreylistingFiltersCompletedEventHandler ee;
+        private ListGreylistingFiltersCompletedEventHandler ListGreylistingFiltersCompletedEvent;
         
-        private ListPortsAssignedToIPCompletedEventHandler ef;
+        private ListPortsAssignedToIPCompletedEventHandler ListPortsAssignedToIPCompletedEvent;
         
-        private RemovePortFromIPCompletedEventHandler eg;
+        private RemovePortFromIPCompletedEventHandler RemovePortFromIPCompletedEvent;
         
-        private AssignPortToIPCompletedEventHandler eh;
+        private AssignPortToIPCompletedEventHandler AssignPortToIPCompletedEvent;
         
-        private ListGatewaysCompletedEventHandler ei;
+        private ListGatewaysCompletedEventHandler ListGatewaysCompletedEvent;
         
-        private GetGatewayCompletedEventHandler ej;
+        private GetGatewayCompletedEventHandler GetGatewayCompletedEvent;
         
-        private GetGlobalTrustedSendersCompletedEventHandler ek;
+        private GetGlobalTrustedSendersCompletedEventHandler GetGlobalTrustedSendersCompletedEvent;
         
-        private AddGlobalTrustedSenderCompletedEventHandler el;
+        private AddGlobalTrustedSenderCompletedEventHandler AddGlobalTrustedSenderCompletedEvent;
         
-        private DeleteGlobalTrustedSenderCompletedEventHandler em;
+        private DeleteGlobalTrustedSenderCompletedEventHandler DeleteGlobalTrustedSenderCompletedEvent;
         
-        private DeleteGreylistingFilterCompletedEventHandler en;
+        private DeleteGreylistingFilterCompletedEventHandler DeleteGreylistingFilterCompletedEvent;
         
-        private GetWhitelistEntriesCompletedEventHandler eo;
+        private GetWhitelistEntriesCompletedEventHandler GetWhitelistEntriesCompletedEvent;
         
-        private GetBlacklistEntriesCompletedEventHandler ep;
+        private GetBlacklistEntriesCompletedEventHandler GetBlacklistEntriesCompletedEvent;
         
-        private SetBlacklistEntryCompletedEventHandler eq;
+        private SetBlacklistEntryCompletedEventHandler SetBlacklistEntryCompletedEvent;
         
-        private SetWhitelistEntryCompletedEventHandler er;
+        private SetWhitelistEntryCompletedEventHandler SetWhitelistEntryCompletedEvent;
         
-        private AddGreylistingFilterCompletedEventHandler es;
+        private AddGreylistingFilterCompletedEventHandler AddGreylistingFilterCompletedEvent;
         
-        private AddSmtpAuthenticationBypassCompletedEventHandler et;
+        private AddSmtpAuthenticationBypassCompletedEventHandler AddSmtpAuthenticationBypassCompletedEvent;
         
         
         /// <remarks/>
         public event GetHarvestingAbuseDetectionRulesCompletedEventHandler GetHarvestingAbuseDetectionRulesCompleted {
-            // Explicit accessors store subscribers in the private delegate field dv declared
-            // elsewhere in this partial class; the matching asynchronous call raises the event by
-            // invoking that field, so removing the field breaks delivery.
-            add { dv += value; }
+            // Explicit accessors store subscribers in the private delegate field
+            // GetHarvestingAbuseDetectionRulesCompletedEvent declared elsewhere in this partial class;
+            // the matching asynchronous call raises the event by invoking that field, so removing
+            // the field breaks delivery.
+            add { GetHarvestingAbuseDetectionRulesCompletedEvent += value; }
             // Delegate subtraction removes the last matching subscription only; removing a handler
             // that was never added is a no-op, and removing the last one leaves the field null.
-            remove { dv -= value; }
+            remove { GetHarvestingAbuseDetectionRulesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetInternalSpammerNotificationAbuseDetectionRulesCompletedEventHandler GetInternalSpammerNotificationAbuseDetectionRulesCompleted {
             // Each event owns its own backing field, so subscribers to one completion never
             // receive another operation's result.
-            add { dw += value; }
-            remove { dw -= value; }
+            add { GetInternalSpammerNotificationAbuseDetectionRulesCompletedEvent += value; }
+            remove { GetInternalSpammerNotificationAbuseDetectionRulesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddSMTPBlockedSenderCompletedEventHandler AddSMTPBlockedSenderCompleted {
             // These accessors take no lock; concurrent add and remove on the same proxy can lose a
             // subscription, so attach handlers before starting asynchronous calls.
-            add { dx += value; }
-            remove { dx -= value; }
+            add { AddSMTPBlockedSenderCompletedEvent += value; }
+            remove { AddSMTPBlockedSenderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeleteSpamAssassinServerCompletedEventHandler DeleteSpamAssassinServerCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { DeleteSpamAssassinServerCompletedEvent += value; }
+            remove { DeleteSpamAssassinServerCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event AddSpamAssassinServerCompletedEventHandler AddSpamAssassinServerCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { AddSpamAssassinServerCompletedEvent += value; }
+            remove { AddSpamAssassinServerCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ListSpamAssassinServersCompletedEventHandler ListSpamAssassinServersCompleted {
             // Handlers on this event see every completed call made through this proxy instance,
             // not just the most recent one.
-            add { ea += value; }
-            remove { ea -= value; }
+            add { ListSpamAssassinServersCompletedEvent += value; }
+            remove { ListSpamAssassinServersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetRequestedSystemSettingsCompletedEventHandler GetRequestedSystemSettingsCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { GetRequestedSystemSettingsCompletedEvent += value; }
+            remove { GetRequestedSystemSettingsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SetRequestedSystemSettingsCompletedEventHandler SetRequestedSystemSettingsCompleted {
             // Adding the same handler twice makes it run twice per completion, because delegate
             // combination keeps duplicates.
-            add { ec += value; }
-            remove { ec -= value; }
+            add { SetRequestedSystemSettingsCompletedEvent += value; }
+            remove { SetRequestedSystemSettingsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetSpoolMessageCountCompletedEventHandler GetSpoolMessageCountCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { GetSpoolMessageCountCompletedEvent += value; }
+            remove { GetSpoolMessageCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ListGreylistingFiltersCompletedEventHandler ListGreylistingFiltersCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { ListGreylistingFiltersCompletedEvent += value; }
+            remove { ListGreylistingFiltersCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event ListPortsAssignedToIPCompletedEventHandler ListPortsAssignedToIPCompleted {
-            // The field names follow a sequence across events; pairing an event with the wrong
+            // Each field is named after its event; pairing an event with the wrong
             // field would route results to the wrong subscribers without any compile error, since
             // each field has the event's own handler type.
-            add { ef += value; }
-            remove { ef -= value; }
+            add { ListPortsAssignedToIPCompletedEvent += value; }
+            remove { ListPortsAssignedToIPCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event RemovePortFromIPCompletedEventHandler RemovePortFromIPCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { RemovePortFromIPCompletedEvent += value; }
+            remove { RemovePortFromIPCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AssignPortToIPCompletedEventHandler AssignPortToIPCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { AssignPortToIPCompletedEvent += value; }
+            remove { AssignPortToIPCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event ListGatewaysCompletedEventHandler ListGatewaysCompleted {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { ListGatewaysCompletedEvent += value; }
+            remove { ListGatewaysCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGatewayCompletedEventHandler GetGatewayCompleted {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { GetGatewayCompletedEvent += value; }
+            remove { GetGatewayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetGlobalTrustedSendersCompletedEventHandler GetGlobalTrustedSendersCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { GetGlobalTrustedSendersCompletedEvent += value; }
+            remove { GetGlobalTrustedSendersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddGlobalTrustedSenderCompletedEventHandler AddGlobalTrustedSenderCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { AddGlobalTrustedSenderCompletedEvent += value; }
+            remove { AddGlobalTrustedSenderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeleteGlobalTrustedSenderCompletedEventHandler DeleteGlobalTrustedSenderCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { DeleteGlobalTrustedSenderCompletedEvent += value; }
+            remove { DeleteGlobalTrustedSenderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeleteGreylistingFilterCompletedEventHandler DeleteGreylistingFilterCompleted {
-            add { en += value; }
-            remove { en -= value; }
+            add { DeleteGreylistingFilterCompletedEvent += value; }
+            remove { DeleteGreylistingFilterCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetWhitelistEntriesCompletedEventHandler GetWhitelistEntriesCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
+            add { GetWhitelistEntriesCompletedEvent += value; }
+            remove { GetWhitelistEntriesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetBlacklistEntriesCompletedEventHandler GetBlacklistEntriesCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { GetBlacklistEntriesCompletedEvent += value; }
+            remove { GetBlacklistEntriesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SetBlacklistEntryCompletedEventHandler SetBlacklistEntryCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { SetBlacklistEntryCompletedEvent += value; }
+            remove { SetBlacklistEntryCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SetWhitelistEntryCompletedEventHandler SetWhitelistEntryCompleted {
-            add { er += value; }
-            remove { er -= value; }
+            add { SetWhitelistEntryCompletedEvent += value; }
+            remove { SetWhitelistEntryCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddGreylistingFilterCompletedEventHandler AddGreylistingFilterCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { AddGreylistingFilterCompletedEvent += value; }
+            remove { AddGreylistingFilterCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddSmtpAuthenticationBypassCompletedEventHandler AddSmtpAuthenticationBypassCompleted {
             // As with the other events, a completion with no subscribers is simply dropped,
             // because only the stored delegate is notified.
-            add { et += value; }
-            remove { et -= value; }
+            add { AddSmtpAuthenticationBypassCompletedEvent += value; }
+            remove { AddSmtpAuthenticationBypassCompletedEvent -= value; }
         }
     } 
 }

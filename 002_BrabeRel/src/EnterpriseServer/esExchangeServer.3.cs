@@ -7,55 +7,55 @@ namespace BrabeRel.EnterpriseServer {
 
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
         
-        private GetMailboxPermissionsCompletedEventHandler bt;
+        private GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompletedEvent;
         
-        private SetMailboxPermissionsCompletedEventHandler bu;
+        private SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompletedEvent;
         
-        private CreateContactCompletedEventHandler bv;
+        private CreateContactCompletedEventHandler CreateContactCompletedEvent;
         
-        private DeleteContactCompletedEventHandler bw;
+        private DeleteContactCompletedEventHandler DeleteContactCompletedEvent;
         
-        private GetContactGeneralSettingsCompletedEventHandler bx;
+        private GetContactGeneralSettingsCompletedEventHandler GetContactGeneralSettingsCompletedEvent;
         
-        private SetContactGeneralSettingsCompletedEventHandler bz;
+        private SetContactGeneralSettingsCompletedEventHandler SetContactGeneralSettingsCompletedEvent;
         
-        private GetContactMailFlowSettingsCompletedEventHandler ca;
+        private GetContactMailFlowSettingsCompletedEventHandler GetContactMailFlowSettingsCompletedEvent;
         
-        private SetContactMailFlowSettingsCompletedEventHandler cb;
+        private SetContactMailFlowSettingsCompletedEventHandler SetContactMailFlowSettingsCompletedEvent;
         
-        private CreateDistributionListCompletedEventHandler cd;
+        private CreateDistributionListCompletedEventHandler CreateDistributionListCompletedEvent;
         
-        private DeleteDistributionListCompletedEventHandler ce;
+        private DeleteDistributionListCompletedEventHandler DeleteDistributionListCompletedEvent;
         
-        private GetDistributionListGeneralSettingsCompletedEventHandler cf;
+        private GetDistributionListGeneralSettingsCompletedEventHandler GetDistributionListGeneralSettingsCompletedEvent;
         
-        private SetDistributionListGeneralSettingsCompletedEventHandler cg;
+        private SetDistributionListGeneralSettingsCompletedEventHandler SetDistributionListGeneralSettingsCompletedEvent;
         
-        private GetDistributionListMailFlowSettingsCompletedEventHandler ch;
+        private GetDistributionListMailFlowSettingsCompletedEventHandler GetDistributionListMailFlowSettingsCompletedEvent;
         
-        private SetDistributionListMailFlowSettingsCompletedEventHandler ci;
+        private SetDistributionListMailFlowSettingsCompletedEventHandler SetDistributionListMailFlowSettingsCompletedEvent;
         
-        private GetDistributionListEmailAddressesCompletedEventHandler cj;
+        private GetDistributionListEmailAddressesCompletedEventHandler GetDistributionListEmailAddressesCompletedEvent;
         
-        private AddDistributionListEmailAddressCompletedEventHandler ck;
+        private AddDistributionListEmailAddressCompletedEventHandler AddDistributionListEmailAddressCompletedEvent;
         
-        private SetDistributionListPrimaryEmailAddressCompletedEventHandler cl;
+        private SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompletedEvent;
         
-        private DeleteDistributionListEmailAddressesCompletedEventHandler cm;
+        private DeleteDistributionListEmailAddressesCompletedEventHandler DeleteDistributionListEmailAddressesCompletedEvent;
         
-        private SetDistributionListPermissionsCompletedEventHandler cn;
+        private SetDistributionListPermissionsCompletedEventHandler SetDistributionListPermissionsCompletedEvent;
         
-        private GetDistributionListPermissionsCompletedEventHandler co;
+        private GetDistributionListPermissionsCompletedEventHandler GetDistributionListPermissionsCompletedEvent;
         
-        private GetMobileDevicesCompletedEventHandler cp;
+        private GetMobileDevicesCompletedEventHandler GetMobileDevicesCompletedEvent;
         
-        private GetMobileDeviceCompletedEventHandler cq;
+        private GetMobileDeviceCompletedEventHandler GetMobileDeviceCompletedEvent;
         
-        private WipeDataFromDeviceCompletedEventHandler cr;
+        private WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompletedEvent;
         
-        private CancelRemoteWipeRequestCompletedEventHandler cs;
+        private CancelRemoteWipeRequestCompletedEventHandler CancelRemoteWipeRequestCompletedEvent;
         
-        private RemoveDeviceCompletedEventHandler ct;
+        private RemoveDeviceCompletedEventHandler RemoveDeviceCompletedEvent;
         
         
         /// <remarks/>
@@ -65,8 +65,8 @@ namespace BrabeRel.EnterpriseServer {
             // twice, and it then runs once per entry.
             add {
                 // Take one snapshot of the field. Every later step works on this copy rather than
-                // rereading this.bt, which another thread may replace at any point.
-                GetMailboxPermissionsCompletedEventHandler h = this.bt;
+                // rereading this.GetMailboxPermissionsCompletedEvent, which another thread may replace at any point.
+                GetMailboxPermissionsCompletedEventHandler h = this.GetMailboxPermissionsCompletedEvent;
                 GetMailboxPermissionsCompletedEventHandler i;
                 do {
                     i = h;
@@ -75,19 +75,19 @@ namespace BrabeRel.EnterpriseServer {
                     // comparison below. When i is null the result is just value. When value is
                     // null the result is i, and publishing it changes nothing.
                     GetMailboxPermissionsCompletedEventHandler j = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    // CompareExchange stores j only if this.bt still holds the snapshot i, and it
+                    // CompareExchange stores j only if this.GetMailboxPermissionsCompletedEvent still holds the snapshot i, and it
                     // returns what the field held at that moment. If another thread subscribed or
                     // unsubscribed in between, the returned value differs from i and nothing is
                     // written. The loop then retries on top of the newer list, so neither thread's
                     // change is lost.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bt, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
             // Unsubscribing mirrors add, with Remove in place of Combine, and follows the same
             // snapshot, build and compare order.
             remove {
-                GetMailboxPermissionsCompletedEventHandler h = this.bt;
+                GetMailboxPermissionsCompletedEventHandler h = this.GetMailboxPermissionsCompletedEvent;
                 GetMailboxPermissionsCompletedEventHandler i;
                 do {
                     i = h;
@@ -99,7 +99,7 @@ namespace BrabeRel.EnterpriseServer {
                     // This is the same publish-or-retry step as in add. A concurrent add cannot
                     // bring back a handler removed here, and this removal cannot drop a handler
                     // another thread has just added.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bt, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -108,27 +108,27 @@ namespace BrabeRel.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompleted {
             // This is the same lock-free subscribe as GetMailboxPermissionsCompleted, on its own
-            // field this.bu. Each event keeps a separate list, and pointing two events at one
+            // field this.SetMailboxPermissionsCompletedEvent. Each event keeps a separate list, and pointing two events at one
             // field would merge their subscribers.
             add {
-                SetMailboxPermissionsCompletedEventHandler h = this.bu;
+                SetMailboxPermissionsCompletedEventHandler h = this.SetMailboxPermissionsCompletedEvent;
                 SetMailboxPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bu, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribing retries on this.bu until no other thread has changed it between the
+            // Unsubscribing retries on this.SetMailboxPermissionsCompletedEvent until no other thread has changed it between the
             // snapshot and the exchange.
             remove {
-                SetMailboxPermissionsCompletedEventHandler h = this.bu;
+                SetMailboxPermissionsCompletedEventHandler h = this.SetMailboxPermissionsCompletedEvent;
                 SetMailboxPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bu, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -136,27 +136,27 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event CreateContactCompletedEventHandler CreateContactCompleted {
-            // Subscribe through a compare-and-retry loop on this.bv, so concurrent subscribers to
+            // Subscribe through a compare-and-retry loop on this.CreateContactCompletedEvent, so concurrent subscribers to
             // CreateContactCompleted are all kept.
             add {
-                CreateContactCompletedEventHandler h = this.bv;
+                CreateContactCompletedEventHandler h = this.CreateContactCompletedEvent;
                 CreateContactCompletedEventHandler i;
                 do {
                     i = h;
                     CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bv, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.bv. A handler that was never added leaves the list as it is,
+            // Unsubscribe from this.CreateContactCompletedEvent. A handler that was never added leaves the list as it is,
             // and the loop ends after one pass.
             remove {
-                CreateContactCompletedEventHandler h = this.bv;
+                CreateContactCompletedEventHandler h = this.CreateContactCompletedEvent;
                 CreateContactCompletedEventHandler i;
                 do {
                     i = h;
                     CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bv, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -164,27 +164,27 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event DeleteContactCompletedEventHandler DeleteContactCompleted {
-            // Subscribe on this.bw. Combine appends, so handlers keep the order in which they were
+            // Subscribe on this.DeleteContactCompletedEvent. Combine appends, so handlers keep the order in which they were
             // added.
             add {
-                DeleteContactCompletedEventHandler h = this.bw;
+                DeleteContactCompletedEventHandler h = this.DeleteContactCompletedEvent;
                 DeleteContactCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bw, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.bw. Removing the last remaining handler sets the field back to
+            // Unsubscribe from this.DeleteContactCompletedEvent. Removing the last remaining handler sets the field back to
             // null.
             remove {
-                DeleteContactCompletedEventHandler h = this.bw;
+                DeleteContactCompletedEventHandler h = this.DeleteContactCompletedEvent;
                 DeleteContactCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bw, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -192,26 +192,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetContactGeneralSettingsCompletedEventHandler GetContactGeneralSettingsCompleted {
-            // Subscribe on this.bx by snapshot, combine and compare-exchange, retrying while
+            // Subscribe on this.GetContactGeneralSettingsCompletedEvent by snapshot, combine and compare-exchange, retrying while
             // another thread changes the field.
             add {
-                GetContactGeneralSettingsCompletedEventHandler h = this.bx;
+                GetContactGeneralSettingsCompletedEventHandler h = this.GetContactGeneralSettingsCompletedEvent;
                 GetContactGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bx, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.bx, using the same retry rule as subscribing.
+            // Unsubscribe from this.GetContactGeneralSettingsCompletedEvent, using the same retry rule as subscribing.
             remove {
-                GetContactGeneralSettingsCompletedEventHandler h = this.bx;
+                GetContactGeneralSettingsCompletedEventHandler h = this.GetContactGeneralSettingsCompletedEvent;
                 GetContactGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bx, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -219,27 +219,27 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetContactGeneralSettingsCompletedEventHandler SetContactGeneralSettingsCompleted {
-            // This event's list lives in this.bz. Add and remove must both use this same field, or
+            // This event's list lives in this.SetContactGeneralSettingsCompletedEvent. Add and remove must both use this same field, or
             // removals would miss the handlers that were added.
             add {
-                SetContactGeneralSettingsCompletedEventHandler h = this.bz;
+                SetContactGeneralSettingsCompletedEventHandler h = this.SetContactGeneralSettingsCompletedEvent;
                 SetContactGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bz, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.bz, retrying until the exchange sees the snapshot it started
+            // Unsubscribe from this.SetContactGeneralSettingsCompletedEvent, retrying until the exchange sees the snapshot it started
             // from.
             remove {
-                SetContactGeneralSettingsCompletedEventHandler h = this.bz;
+                SetContactGeneralSettingsCompletedEventHandler h = this.SetContactGeneralSettingsCompletedEvent;
                 SetContactGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bz, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -247,26 +247,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetContactMailFlowSettingsCompletedEventHandler GetContactMailFlowSettingsCompleted {
-            // Subscribe on this.ca. A null value leaves the list unchanged.
+            // Subscribe on this.GetContactMailFlowSettingsCompletedEvent. A null value leaves the list unchanged.
             add {
-                GetContactMailFlowSettingsCompletedEventHandler h = this.ca;
+                GetContactMailFlowSettingsCompletedEventHandler h = this.GetContactMailFlowSettingsCompletedEvent;
                 GetContactMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ca, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ca. Only one occurrence of a duplicated handler is removed per
+            // Unsubscribe from this.GetContactMailFlowSettingsCompletedEvent. Only one occurrence of a duplicated handler is removed per
             // call.
             remove {
-                GetContactMailFlowSettingsCompletedEventHandler h = this.ca;
+                GetContactMailFlowSettingsCompletedEventHandler h = this.GetContactMailFlowSettingsCompletedEvent;
                 GetContactMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ca, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -274,27 +274,27 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetContactMailFlowSettingsCompletedEventHandler SetContactMailFlowSettingsCompleted {
-            // Subscribe on this.cb, with the same lock-free pattern as the other completion
+            // Subscribe on this.SetContactMailFlowSettingsCompletedEvent, with the same lock-free pattern as the other completion
             // events.
             add {
-                SetContactMailFlowSettingsCompletedEventHandler h = this.cb;
+                SetContactMailFlowSettingsCompletedEventHandler h = this.SetContactMailFlowSettingsCompletedEvent;
                 SetContactMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cb, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cb. A failed exchange means the list changed, so the removal
+            // Unsubscribe from this.SetContactMailFlowSettingsCompletedEvent. A failed exchange means the list changed, so the removal
             // is redone on the newer list.
             remove {
-                SetContactMailFlowSettingsCompletedEventHandler h = this.cb;
+                SetContactMailFlowSettingsCompletedEventHandler h = this.SetContactMailFlowSettingsCompletedEvent;
                 SetContactMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cb, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -302,26 +302,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event CreateDistributionListCompletedEventHandler CreateDistributionListCompleted {
-            // Subscribe on this.cd. The new list is built before the exchange, so a retry rebuilds
+            // Subscribe on this.CreateDistributionListCompletedEvent. The new list is built before the exchange, so a retry rebuilds
             // it from the fresh value.
             add {
-                CreateDistributionListCompletedEventHandler h = this.cd;
+                CreateDistributionListCompletedEventHandler h = this.CreateDistributionListCompletedEvent;
                 CreateDistributionListCompletedEventHandler i;
                 do {
                     i = h;
                     CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cd, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cd, retrying on concurrent changes.
+            // Unsubscribe from this.CreateDistributionListCompletedEvent, retrying on concurrent changes.
             remove {
-                CreateDistributionListCompletedEventHandler h = this.cd;
+                CreateDistributionListCompletedEventHandler h = this.CreateDistributionListCompletedEvent;
                 CreateDistributionListCompletedEventHandler i;
                 do {
                     i = h;
                     CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cd, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -329,25 +329,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event DeleteDistributionListCompletedEventHandler DeleteDistributionListCompleted {
-            // Subscribe on this.ce. Adding the same handler twice makes it run twice.
+            // Subscribe on this.DeleteDistributionListCompletedEvent. Adding the same handler twice makes it run twice.
             add {
-                DeleteDistributionListCompletedEventHandler h = this.ce;
+                DeleteDistributionListCompletedEventHandler h = this.DeleteDistributionListCompletedEvent;
                 DeleteDistributionListCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ce, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ce. Removing an absent handler is a no-op.
+            // Unsubscribe from this.DeleteDistributionListCompletedEvent. Removing an absent handler is a no-op.
             remove {
-                DeleteDistributionListCompletedEventHandler h = this.ce;
+                DeleteDistributionListCompletedEventHandler h = this.DeleteDistributionListCompletedEvent;
                 DeleteDistributionListCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ce, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -355,25 +355,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetDistributionListGeneralSettingsCompletedEventHandler GetDistributionListGeneralSettingsCompleted {
-            // Subscribe on this.cf through compare-and-retry.
+            // Subscribe on this.GetDistributionListGeneralSettingsCompletedEvent through compare-and-retry.
             add {
-                GetDistributionListGeneralSettingsCompletedEventHandler h = this.cf;
+                GetDistributionListGeneralSettingsCompletedEventHandler h = this.GetDistributionListGeneralSettingsCompletedEvent;
                 GetDistributionListGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cf, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cf through compare-and-retry.
+            // Unsubscribe from this.GetDistributionListGeneralSettingsCompletedEvent through compare-and-retry.
             remove {
-                GetDistributionListGeneralSettingsCompletedEventHandler h = this.cf;
+                GetDistributionListGeneralSettingsCompletedEventHandler h = this.GetDistributionListGeneralSettingsCompletedEvent;
                 GetDistributionListGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cf, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -381,26 +381,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetDistributionListGeneralSettingsCompletedEventHandler SetDistributionListGeneralSettingsCompleted {
-            // Subscribe on this.cg. Concurrent adds all survive because each one retries against
+            // Subscribe on this.SetDistributionListGeneralSettingsCompletedEvent. Concurrent adds all survive because each one retries against
             // the latest list.
             add {
-                SetDistributionListGeneralSettingsCompletedEventHandler h = this.cg;
+                SetDistributionListGeneralSettingsCompletedEventHandler h = this.SetDistributionListGeneralSettingsCompletedEvent;
                 SetDistributionListGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cg, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cg, which becomes null once no handlers remain.
+            // Unsubscribe from this.SetDistributionListGeneralSettingsCompletedEvent, which becomes null once no handlers remain.
             remove {
-                SetDistributionListGeneralSettingsCompletedEventHandler h = this.cg;
+                SetDistributionListGeneralSettingsCompletedEventHandler h = this.SetDistributionListGeneralSettingsCompletedEvent;
                 SetDistributionListGeneralSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cg, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -408,25 +408,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetDistributionListMailFlowSettingsCompletedEventHandler GetDistributionListMailFlowSettingsCompleted {
-            // Subscribe on this.ch, with the same loop as above.
+            // Subscribe on this.GetDistributionListMailFlowSettingsCompletedEvent, with the same loop as above.
             add {
-                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.ch;
+                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.GetDistributionListMailFlowSettingsCompletedEvent;
                 GetDistributionListMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ch, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ch, with the same loop as above.
+            // Unsubscribe from this.GetDistributionListMailFlowSettingsCompletedEvent, with the same loop as above.
             remove {
-                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.ch;
+                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.GetDistributionListMailFlowSettingsCompletedEvent;
                 GetDistributionListMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ch, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -434,27 +434,27 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetDistributionListMailFlowSettingsCompletedEventHandler SetDistributionListMailFlowSettingsCompleted {
-            // Subscribe on this.ci. The snapshot i is kept separate from h so the loop can tell
+            // Subscribe on this.SetDistributionListMailFlowSettingsCompletedEvent. The snapshot i is kept separate from h so the loop can tell
             // whether the exchange took effect.
             add {
-                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.ci;
+                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.SetDistributionListMailFlowSettingsCompletedEvent;
                 SetDistributionListMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ci, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ci, redoing Remove on the current list whenever the exchange
+            // Unsubscribe from this.SetDistributionListMailFlowSettingsCompletedEvent, redoing Remove on the current list whenever the exchange
             // fails.
             remove {
-                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.ci;
+                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.SetDistributionListMailFlowSettingsCompletedEvent;
                 SetDistributionListMailFlowSettingsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ci, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -462,25 +462,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetDistributionListEmailAddressesCompletedEventHandler GetDistributionListEmailAddressesCompleted {
-            // Subscribe on this.cj.
+            // Subscribe on this.GetDistributionListEmailAddressesCompletedEvent.
             add {
-                GetDistributionListEmailAddressesCompletedEventHandler h = this.cj;
+                GetDistributionListEmailAddressesCompletedEventHandler h = this.GetDistributionListEmailAddressesCompletedEvent;
                 GetDistributionListEmailAddressesCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cj, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cj. Only the last matching occurrence is removed.
+            // Unsubscribe from this.GetDistributionListEmailAddressesCompletedEvent. Only the last matching occurrence is removed.
             remove {
-                GetDistributionListEmailAddressesCompletedEventHandler h = this.cj;
+                GetDistributionListEmailAddressesCompletedEventHandler h = this.GetDistributionListEmailAddressesCompletedEvent;
                 GetDistributionListEmailAddressesCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cj, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -488,25 +488,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event AddDistributionListEmailAddressCompletedEventHandler AddDistributionListEmailAddressCompleted {
-            // Subscribe on this.ck.
+            // Subscribe on this.AddDistributionListEmailAddressCompletedEvent.
             add {
-                AddDistributionListEmailAddressCompletedEventHandler h = this.ck;
+                AddDistributionListEmailAddressCompletedEventHandler h = this.AddDistributionListEmailAddressCompletedEvent;
                 AddDistributionListEmailAddressCompletedEventHandler i;
                 do {
                     i = h;
                     AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ck, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ck.
+            // Unsubscribe from this.AddDistributionListEmailAddressCompletedEvent.
             remove {
-                AddDistributionListEmailAddressCompletedEventHandler h = this.ck;
+                AddDistributionListEmailAddressCompletedEventHandler h = this.AddDistributionListEmailAddressCompletedEvent;
                 AddDistributionListEmailAddressCompletedEventHandler i;
                 do {
                     i = h;
                     AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ck, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -514,25 +514,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompleted {
-            // Subscribe on this.cl.
+            // Subscribe on this.SetDistributionListPrimaryEmailAddressCompletedEvent.
             add {
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.cl;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
                 SetDistributionListPrimaryEmailAddressCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cl, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cl.
+            // Unsubscribe from this.SetDistributionListPrimaryEmailAddressCompletedEvent.
             remove {
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.cl;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
                 SetDistributionListPrimaryEmailAddressCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cl, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -540,25 +540,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event DeleteDistributionListEmailAddressesCompletedEventHandler DeleteDistributionListEmailAddressesCompleted {
-            // Subscribe on this.cm.
+            // Subscribe on this.DeleteDistributionListEmailAddressesCompletedEvent.
             add {
-                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.cm;
+                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.DeleteDistributionListEmailAddressesCompletedEvent;
                 DeleteDistributionListEmailAddressesCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cm, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cm.
+            // Unsubscribe from this.DeleteDistributionListEmailAddressesCompletedEvent.
             remove {
-                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.cm;
+                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.DeleteDistributionListEmailAddressesCompletedEvent;
                 DeleteDistributionListEmailAddressesCompletedEventHandler i;
                 do {
                     i = h;
                     DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cm, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -566,25 +566,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event SetDistributionListPermissionsCompletedEventHandler SetDistributionListPermissionsCompleted {
-            // Subscribe on this.cn.
+            // Subscribe on this.SetDistributionListPermissionsCompletedEvent.
             add {
-                SetDistributionListPermissionsCompletedEventHandler h = this.cn;
+                SetDistributionListPermissionsCompletedEventHandler h = this.SetDistributionListPermissionsCompletedEvent;
                 SetDistributionListPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cn, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cn.
+            // Unsubscribe from this.SetDistributionListPermissionsCompletedEvent.
             remove {
-                SetDistributionListPermissionsCompletedEventHandler h = this.cn;
+                SetDistributionListPermissionsCompletedEventHandler h = this.SetDistributionListPermissionsCompletedEvent;
                 SetDistributionListPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cn, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -592,26 +592,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetDistributionListPermissionsCompletedEventHandler GetDistributionListPermissionsCompleted {
-            // Subscribe on this.co. This event's list is separate from the
-            // SetDistributionListPermissionsCompleted list in this.cn.
+            // Subscribe on this.GetDistributionListPermissionsCompletedEvent. This event's list is separate from the
+            // SetDistributionListPermissionsCompleted list in this.SetDistributionListPermissionsCompletedEvent.
             add {
-                GetDistributionListPermissionsCompletedEventHandler h = this.co;
+                GetDistributionListPermissionsCompletedEventHandler h = this.GetDistributionListPermissionsCompletedEvent;
                 GetDistributionListPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.co, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.co.
+            // Unsubscribe from this.GetDistributionListPermissionsCompletedEvent.
             remove {
-                GetDistributionListPermissionsCompletedEventHandler h = this.co;
+                GetDistributionListPermissionsCompletedEventHandler h = this.GetDistributionListPermissionsCompletedEvent;
                 GetDistributionListPermissionsCompletedEventHandler i;
                 do {
                     i = h;
                     GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.co, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -619,26 +619,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetMobileDevicesCompletedEventHandler GetMobileDevicesCompleted {
-            // Subscribe on this.cp. GetMobileDevicesCompleted and GetMobileDeviceCompleted use
+            // Subscribe on this.GetMobileDevicesCompletedEvent. GetMobileDevicesCompleted and GetMobileDeviceCompleted use
             // different fields, so their subscribers never mix.
             add {
-                GetMobileDevicesCompletedEventHandler h = this.cp;
+                GetMobileDevicesCompletedEventHandler h = this.GetMobileDevicesCompletedEvent;
                 GetMobileDevicesCompletedEventHandler i;
                 do {
                     i = h;
                     GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cp, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cp.
+            // Unsubscribe from this.GetMobileDevicesCompletedEvent.
             remove {
-                GetMobileDevicesCompletedEventHandler h = this.cp;
+                GetMobileDevicesCompletedEventHandler h = this.GetMobileDevicesCompletedEvent;
                 GetMobileDevicesCompletedEventHandler i;
                 do {
                     i = h;
                     GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cp, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -646,25 +646,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event GetMobileDeviceCompletedEventHandler GetMobileDeviceCompleted {
-            // Subscribe on this.cq.
+            // Subscribe on this.GetMobileDeviceCompletedEvent.
             add {
-                GetMobileDeviceCompletedEventHandler h = this.cq;
+                GetMobileDeviceCompletedEventHandler h = this.GetMobileDeviceCompletedEvent;
                 GetMobileDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cq, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cq.
+            // Unsubscribe from this.GetMobileDeviceCompletedEvent.
             remove {
-                GetMobileDeviceCompletedEventHandler h = this.cq;
+                GetMobileDeviceCompletedEventHandler h = this.GetMobileDeviceCompletedEvent;
                 GetMobileDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cq, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -672,26 +672,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompleted {
-            // Subscribe on this.cr, with the same lock-free add as the other completion events.
+            // Subscribe on this.WipeDataFromDeviceCompletedEvent, with the same lock-free add as the other completion events.
             add {
-                WipeDataFromDeviceCompletedEventHandler h = this.cr;
+                WipeDataFromDeviceCompletedEventHandler h = this.WipeDataFromDeviceCompletedEvent;
                 WipeDataFromDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cr, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cr. Removing a handler that is not there leaves the field
+            // Unsubscribe from this.WipeDataFromDeviceCompletedEvent. Removing a handler that is not there leaves the field
             // unchanged.
             remove {
-                WipeDataFromDeviceCompletedEventHandler h = this.cr;
+                WipeDataFromDeviceCompletedEventHandler h = this.WipeDataFromDeviceCompletedEvent;
                 WipeDataFromDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cr, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -699,26 +699,26 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event CancelRemoteWipeRequestCompletedEventHandler CancelRemoteWipeRequestCompleted {
-            // Subscribe on this.cs. This list is separate from WipeDataFromDeviceCompleted's list
-            // in this.cr.
+            // Subscribe on this.CancelRemoteWipeRequestCompletedEvent. This list is separate from WipeDataFromDeviceCompleted's list
+            // in this.WipeDataFromDeviceCompletedEvent.
             add {
-                CancelRemoteWipeRequestCompletedEventHandler h = this.cs;
+                CancelRemoteWipeRequestCompletedEventHandler h = this.CancelRemoteWipeRequestCompletedEvent;
                 CancelRemoteWipeRequestCompletedEventHandler i;
                 do {
                     i = h;
                     CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cs, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.cs.
+            // Unsubscribe from this.CancelRemoteWipeRequestCompletedEvent.
             remove {
-                CancelRemoteWipeRequestCompletedEventHandler h = this.cs;
+                CancelRemoteWipeRequestCompletedEventHandler h = this.CancelRemoteWipeRequestCompletedEvent;
                 CancelRemoteWipeRequestCompletedEventHandler i;
                 do {
                     i = h;
                     CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cs, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
@@ -726,25 +726,25 @@ namespace BrabeRel.EnterpriseServer {
         
         /// <remarks/>
         public event RemoveDeviceCompletedEventHandler RemoveDeviceCompleted {
-            // Subscribe on this.ct.
+            // Subscribe on this.RemoveDeviceCompletedEvent.
             add {
-                RemoveDeviceCompletedEventHandler h = this.ct;
+                RemoveDeviceCompletedEventHandler h = this.RemoveDeviceCompletedEvent;
                 RemoveDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ct, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }
-            // Unsubscribe from this.ct. Removing the only handler leaves the field null.
+            // Unsubscribe from this.RemoveDeviceCompletedEvent. Removing the only handler leaves the field null.
             remove {
-                RemoveDeviceCompletedEventHandler h = this.ct;
+                RemoveDeviceCompletedEventHandler h = this.RemoveDeviceCompletedEvent;
                 RemoveDeviceCompletedEventHandler i;
                 do {
                     i = h;
                     RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ct, j, i);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, j, i);
                 }
                 while (((object)h != (object)i));
             }

@@ -32,57 +32,57 @@ namespace BrabeRel.Providers.Exchange {
         
         private System.Threading.SendOrPostCallback SetDistributionListPrimaryEmailAddressOperationCompleted;
         
-        private SetMailboxGeneralSettingsCompletedEventHandler bu;
+        private SetMailboxGeneralSettingsCompletedEventHandler SetMailboxGeneralSettingsCompletedEvent;
         
-        private GetMailboxMailFlowSettingsCompletedEventHandler bv;
+        private GetMailboxMailFlowSettingsCompletedEventHandler GetMailboxMailFlowSettingsCompletedEvent;
         
-        private SetMailboxMailFlowSettingsCompletedEventHandler bw;
+        private SetMailboxMailFlowSettingsCompletedEventHandler SetMailboxMailFlowSettingsCompletedEvent;
         
-        private GetMailboxAdvancedSettingsCompletedEventHandler bx;
+        private GetMailboxAdvancedSettingsCompletedEventHandler GetMailboxAdvancedSettingsCompletedEvent;
         
-        private SetMailboxAdvancedSettingsCompletedEventHandler bz;
+        private SetMailboxAdvancedSettingsCompletedEventHandler SetMailboxAdvancedSettingsCompletedEvent;
         
-        private GetMailboxEmailAddressesCompletedEventHandler ca;
+        private GetMailboxEmailAddressesCompletedEventHandler GetMailboxEmailAddressesCompletedEvent;
         
-        private SetMailboxEmailAddressesCompletedEventHandler cb;
+        private SetMailboxEmailAddressesCompletedEventHandler SetMailboxEmailAddressesCompletedEvent;
         
-        private SetMailboxPrimaryEmailAddressCompletedEventHandler cc;
+        private SetMailboxPrimaryEmailAddressCompletedEventHandler SetMailboxPrimaryEmailAddressCompletedEvent;
         
-        private SetMailboxPermissionsCompletedEventHandler cd;
+        private SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompletedEvent;
         
-        private GetMailboxPermissionsCompletedEventHandler ce;
+        private GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompletedEvent;
         
-        private GetMailboxStatisticsCompletedEventHandler cf;
+        private GetMailboxStatisticsCompletedEventHandler GetMailboxStatisticsCompletedEvent;
         
-        private CreateContactCompletedEventHandler cg;
+        private CreateContactCompletedEventHandler CreateContactCompletedEvent;
         
-        private DeleteContactCompletedEventHandler ch;
+        private DeleteContactCompletedEventHandler DeleteContactCompletedEvent;
         
-        private GetContactGeneralSettingsCompletedEventHandler ci;
+        private GetContactGeneralSettingsCompletedEventHandler GetContactGeneralSettingsCompletedEvent;
         
-        private SetContactGeneralSettingsCompletedEventHandler cj;
+        private SetContactGeneralSettingsCompletedEventHandler SetContactGeneralSettingsCompletedEvent;
         
-        private GetContactMailFlowSettingsCompletedEventHandler ck;
+        private GetContactMailFlowSettingsCompletedEventHandler GetContactMailFlowSettingsCompletedEvent;
         
-        private SetContactMailFlowSettingsCompletedEventHandler cl;
+        private SetContactMailFlowSettingsCompletedEventHandler SetContactMailFlowSettingsCompletedEvent;
         
-        private CreateDistributionListCompletedEventHandler cm;
+        private CreateDistributionListCompletedEventHandler CreateDistributionListCompletedEvent;
         
-        private DeleteDistributionListCompletedEventHandler cn;
+        private DeleteDistributionListCompletedEventHandler DeleteDistributionListCompletedEvent;
         
-        private GetDistributionListGeneralSettingsCompletedEventHandler co;
+        private GetDistributionListGeneralSettingsCompletedEventHandler GetDistributionListGeneralSettingsCompletedEvent;
         
-        private SetDistributionListGeneralSettingsCompletedEventHandler cp;
+        private SetDistributionListGeneralSettingsCompletedEventHandler SetDistributionListGeneralSettingsCompletedEvent;
         
-        private GetDistributionListMailFlowSettingsCompletedEventHandler cq;
+        private GetDistributionListMailFlowSettingsCompletedEventHandler GetDistributionListMailFlowSettingsCompletedEvent;
         
-        private SetDistributionListMailFlowSettingsCompletedEventHandler cr;
+        private SetDistributionListMailFlowSettingsCompletedEventHandler SetDistributionListMailFlowSettingsCompletedEvent;
         
-        private GetDistributionListEmailAddressesCompletedEventHandler cs;
+        private GetDistributionListEmailAddressesCompletedEventHandler GetDistributionListEmailAddressesCompletedEvent;
         
-        private SetDistributionListEmailAddressesCompletedEventHandler ct;
+        private SetDistributionListEmailAddressesCompletedEventHandler SetDistributionListEmailAddressesCompletedEvent;
         
-        private SetDistributionListPrimaryEmailAddressCompletedEventHandler cu;
+        private SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompletedEvent;
         
         
         /// <summary>
@@ -91,10 +91,10 @@ namespace BrabeRel.Providers.Exchange {
         /// completion.
         /// </summary>
         public event SetMailboxGeneralSettingsCompletedEventHandler SetMailboxGeneralSettingsCompleted {
-            add { bu += value; }
+            add { SetMailboxGeneralSettingsCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged. Removing the last
             // handler sets the field back to null, so raising code has to test for null first.
-            remove { bu -= value; }
+            remove { SetMailboxGeneralSettingsCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -102,42 +102,42 @@ namespace BrabeRel.Providers.Exchange {
         /// would deliver one operation's completion to another operation's subscribers.
         /// </summary>
         public event GetMailboxMailFlowSettingsCompletedEventHandler GetMailboxMailFlowSettingsCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { GetMailboxMailFlowSettingsCompletedEvent += value; }
+            remove { GetMailboxMailFlowSettingsCompletedEvent -= value; }
         }
         
         public event SetMailboxMailFlowSettingsCompletedEventHandler SetMailboxMailFlowSettingsCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { SetMailboxMailFlowSettingsCompletedEvent += value; }
+            remove { SetMailboxMailFlowSettingsCompletedEvent -= value; }
         }
         
         public event GetMailboxAdvancedSettingsCompletedEventHandler GetMailboxAdvancedSettingsCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { GetMailboxAdvancedSettingsCompletedEvent += value; }
+            remove { GetMailboxAdvancedSettingsCompletedEvent -= value; }
         }
         
         /// <summary>
-        /// This accessor pair uses bz, not by. Keep the pairing with the field that this
+        /// This accessor pair uses SetMailboxAdvancedSettingsCompletedEvent. Keep the pairing with the field that this
         /// operation's completion is raised from.
         /// </summary>
         public event SetMailboxAdvancedSettingsCompletedEventHandler SetMailboxAdvancedSettingsCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { SetMailboxAdvancedSettingsCompletedEvent += value; }
+            remove { SetMailboxAdvancedSettingsCompletedEvent -= value; }
         }
         
         public event GetMailboxEmailAddressesCompletedEventHandler GetMailboxEmailAddressesCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { GetMailboxEmailAddressesCompletedEvent += value; }
+            remove { GetMailboxEmailAddressesCompletedEvent -= value; }
         }
         
         public event SetMailboxEmailAddressesCompletedEventHandler SetMailboxEmailAddressesCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { SetMailboxEmailAddressesCompletedEvent += value; }
+            remove { SetMailboxEmailAddressesCompletedEvent -= value; }
         }
         
         public event SetMailboxPrimaryEmailAddressCompletedEventHandler SetMailboxPrimaryEmailAddressCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { SetMailboxPrimaryEmailAddressCompletedEvent += value; }
+            remove { SetMailboxPrimaryEmailAddressCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -145,85 +145,87 @@ namespace BrabeRel.Providers.Exchange {
         /// the other.
         /// </summary>
         public event SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { SetMailboxPermissionsCompletedEvent += value; }
+            remove { SetMailboxPermissionsCompletedEvent -= value; }
         }
         
         public event GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { GetMailboxPermissionsCompletedEvent += value; }
+            remove { GetMailboxPermissionsCompletedEvent -= value; }
         }
         
         public event GetMailboxStatisticsCompletedEventHandler GetMailboxStatisticsCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { GetMailboxStatisticsCompletedEvent += value; }
+            remove { GetMailboxStatisticsCompletedEvent -= value; }
         }
         
         /// <summary>
-        /// The contact events start at cg and continue in order through cl. Each field serves only
+        /// The contact events run from CreateContactCompletedEvent through
+        /// SetContactMailFlowSettingsCompletedEvent. Each field serves only
         /// the event whose accessors name it.
         /// </summary>
         public event CreateContactCompletedEventHandler CreateContactCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { CreateContactCompletedEvent += value; }
+            remove { CreateContactCompletedEvent -= value; }
         }
         
         public event DeleteContactCompletedEventHandler DeleteContactCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { DeleteContactCompletedEvent += value; }
+            remove { DeleteContactCompletedEvent -= value; }
         }
         
         public event GetContactGeneralSettingsCompletedEventHandler GetContactGeneralSettingsCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { GetContactGeneralSettingsCompletedEvent += value; }
+            remove { GetContactGeneralSettingsCompletedEvent -= value; }
         }
         
         public event SetContactGeneralSettingsCompletedEventHandler SetContactGeneralSettingsCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { SetContactGeneralSettingsCompletedEvent += value; }
+            remove { SetContactGeneralSettingsCompletedEvent -= value; }
         }
         
         public event GetContactMailFlowSettingsCompletedEventHandler GetContactMailFlowSettingsCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { GetContactMailFlowSettingsCompletedEvent += value; }
+            remove { GetContactMailFlowSettingsCompletedEvent -= value; }
         }
         
         public event SetContactMailFlowSettingsCompletedEventHandler SetContactMailFlowSettingsCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { SetContactMailFlowSettingsCompletedEvent += value; }
+            remove { SetContactMailFlowSettingsCompletedEvent -= value; }
         }
         
         /// <summary>
-        /// The distribution list events use cm through cu, in declaration order.
+        /// The distribution list events use CreateDistributionListCompletedEvent through
+        /// SetDistributionListPrimaryEmailAddressCompletedEvent, in declaration order.
         /// </summary>
         public event CreateDistributionListCompletedEventHandler CreateDistributionListCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { CreateDistributionListCompletedEvent += value; }
+            remove { CreateDistributionListCompletedEvent -= value; }
         }
         
         public event DeleteDistributionListCompletedEventHandler DeleteDistributionListCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { DeleteDistributionListCompletedEvent += value; }
+            remove { DeleteDistributionListCompletedEvent -= value; }
         }
         
         public event GetDistributionListGeneralSettingsCompletedEventHandler GetDistributionListGeneralSettingsCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { GetDistributionListGeneralSettingsCompletedEvent += value; }
+            remove { GetDistributionListGeneralSettingsCompletedEvent -= value; }
         }
         
         public event SetDistributionListGeneralSettingsCompletedEventHandler SetDistributionListGeneralSettingsCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { SetDistributionListGeneralSettingsCompletedEvent += value; }
+            remove { SetDistributionListGeneralSettingsCompletedEvent -= value; }
         }
         
         public event GetDistributionListMailFlowSettingsCompletedEventHandler GetDistributionListMailFlowSettingsCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { GetDistributionListMailFlowSettingsCompletedEvent += value; }
+            remove { GetDistributionListMailFlowSettingsCompletedEvent -= value; }
         }
         
         public event SetDistributionListMailFlowSettingsCompletedEventHandler SetDistributionListMailFlowSettingsCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { SetDistributionListMailFlowSettingsCompletedEvent += value; }
+            remove { SetDistributionListMailFlowSettingsCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -231,18 +233,18 @@ namespace BrabeRel.Providers.Exchange {
         /// completed.
         /// </summary>
         public event GetDistributionListEmailAddressesCompletedEventHandler GetDistributionListEmailAddressesCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { GetDistributionListEmailAddressesCompletedEvent += value; }
+            remove { GetDistributionListEmailAddressesCompletedEvent -= value; }
         }
         
         public event SetDistributionListEmailAddressesCompletedEventHandler SetDistributionListEmailAddressesCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { SetDistributionListEmailAddressesCompletedEvent += value; }
+            remove { SetDistributionListEmailAddressesCompletedEvent -= value; }
         }
         
         public event SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { SetDistributionListPrimaryEmailAddressCompletedEvent += value; }
+            remove { SetDistributionListPrimaryEmailAddressCompletedEvent -= value; }
         }
     }
     

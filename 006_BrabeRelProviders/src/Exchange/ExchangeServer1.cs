@@ -71,12 +71,12 @@ namespace BrabeRel.Providers.Exchange {
         private void OnGetContactMailFlowSettingsOperationCompleted(object arg) {
             // When no handler is attached, the completion is dropped silently, including any error
             // or cancellation it carried.
-            if ((this.ck != null)) {
+            if ((this.GetContactMailFlowSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed event
                 // arguments. Reading the result there when Error is set or Cancelled is true
                 // throws instead of returning a contact.
-                this.ck(this, new GetContactMailFlowSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetContactMailFlowSettingsCompletedEvent(this, new GetContactMailFlowSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace BrabeRel.Providers.Exchange {
         /// </summary>
         private void OnSetContactMailFlowSettingsOperationCompleted(object arg) {
             // Without a handler attached, failures of this event-based call go unnoticed.
-            if ((this.cl != null)) {
+            if ((this.SetContactMailFlowSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetContactMailFlowSettingsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace BrabeRel.Providers.Exchange {
         /// </summary>
         private void OnCreateDistributionListOperationCompleted(object arg) {
             // With no handler attached, a failed create is not reported anywhere.
-            if ((this.cm != null)) {
+            if ((this.CreateDistributionListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDistributionListCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnDeleteDistributionListOperationCompleted(object arg) {
             // Without a handler attached, the result of the delete is discarded.
-            if ((this.cn != null)) {
+            if ((this.DeleteDistributionListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDistributionListCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,11 +306,11 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnGetDistributionListGeneralSettingsOperationCompleted(object arg) {
             // With no handler attached, both the returned list and any error are dropped.
-            if ((this.co != null)) {
+            if ((this.GetDistributionListGeneralSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments keep the raw results. Reading the result when Error is set
                 // throws.
-                this.co(this, new GetDistributionListGeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionListGeneralSettingsCompletedEvent(this, new GetDistributionListGeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnSetDistributionListGeneralSettingsOperationCompleted(object arg) {
             // With no handler attached, an update failure goes unreported.
-            if ((this.cp != null)) {
+            if ((this.SetDistributionListGeneralSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionListGeneralSettingsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,11 +422,11 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnGetDistributionListMailFlowSettingsOperationCompleted(object arg) {
             // With no handler attached, the result is discarded.
-            if ((this.cq != null)) {
+            if ((this.GetDistributionListMailFlowSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading the result from these arguments throws when the call failed or was
                 // cancelled.
-                this.cq(this, new GetDistributionListMailFlowSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionListMailFlowSettingsCompletedEvent(this, new GetDistributionListMailFlowSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnSetDistributionListMailFlowSettingsOperationCompleted(object arg) {
             // With no handler attached, errors from this call are not seen.
-            if ((this.cr != null)) {
+            if ((this.SetDistributionListMailFlowSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionListMailFlowSettingsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,11 +532,11 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnGetDistributionListEmailAddressesOperationCompleted(object arg) {
             // Without a handler attached, the address list is lost.
-            if ((this.cs != null)) {
+            if ((this.GetDistributionListEmailAddressesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments carry the array. Check Error first, because reading the
                 // result after a failure throws.
-                this.cs(this, new GetDistributionListEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionListEmailAddressesCompletedEvent(this, new GetDistributionListEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnSetDistributionListEmailAddressesOperationCompleted(object arg) {
             // Without a handler attached, a failure here is not reported.
-            if ((this.ct != null)) {
+            if ((this.SetDistributionListEmailAddressesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionListEmailAddressesCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace BrabeRel.Providers.Exchange {
         
         private void OnSetDistributionListPrimaryEmailAddressOperationCompleted(object arg) {
             // Without a handler attached, the outcome of this call is discarded.
-            if ((this.cu != null)) {
+            if ((this.SetDistributionListPrimaryEmailAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionListPrimaryEmailAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

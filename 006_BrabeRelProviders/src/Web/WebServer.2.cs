@@ -7,55 +7,55 @@ using BrabeRel.Providers.Web;
 
 namespace BrabeRel.Providers.Web {
 	public partial class WebServer : Microsoft.Web.Services3.WebServicesClientProtocol {
-		private GetHeliconApeFoldersCompletedEventHandler qd;
+		private GetHeliconApeFoldersCompletedEventHandler GetHeliconApeFoldersCompletedEvent;
 		
-		private GetHeliconApeHttpdFolderCompletedEventHandler qe;
+		private GetHeliconApeHttpdFolderCompletedEventHandler GetHeliconApeHttpdFolderCompletedEvent;
 		
-		private GetHeliconApeFolderCompletedEventHandler qf;
+		private GetHeliconApeFolderCompletedEventHandler GetHeliconApeFolderCompletedEvent;
 		
-		private UpdateHeliconApeFolderCompletedEventHandler qg;
+		private UpdateHeliconApeFolderCompletedEventHandler UpdateHeliconApeFolderCompletedEvent;
 		
-		private UpdateHeliconApeHttpdFolderCompletedEventHandler qh;
+		private UpdateHeliconApeHttpdFolderCompletedEventHandler UpdateHeliconApeHttpdFolderCompletedEvent;
 		
-		private DeleteHeliconApeFolderCompletedEventHandler qi;
+		private DeleteHeliconApeFolderCompletedEventHandler DeleteHeliconApeFolderCompletedEvent;
 		
-		private GetHeliconApeUsersCompletedEventHandler qj;
+		private GetHeliconApeUsersCompletedEventHandler GetHeliconApeUsersCompletedEvent;
 		
-		private GetHeliconApeUserCompletedEventHandler qk;
+		private GetHeliconApeUserCompletedEventHandler GetHeliconApeUserCompletedEvent;
 		
-		private UpdateHeliconApeUserCompletedEventHandler ql;
+		private UpdateHeliconApeUserCompletedEventHandler UpdateHeliconApeUserCompletedEvent;
 		
-		private DeleteHeliconApeUserCompletedEventHandler qm;
+		private DeleteHeliconApeUserCompletedEventHandler DeleteHeliconApeUserCompletedEvent;
 		
-		private GetHeliconApeGroupsCompletedEventHandler qn;
+		private GetHeliconApeGroupsCompletedEventHandler GetHeliconApeGroupsCompletedEvent;
 		
-		private GetHeliconApeGroupCompletedEventHandler qo;
+		private GetHeliconApeGroupCompletedEventHandler GetHeliconApeGroupCompletedEvent;
 		
-		private UpdateHeliconApeGroupCompletedEventHandler qp;
+		private UpdateHeliconApeGroupCompletedEventHandler UpdateHeliconApeGroupCompletedEvent;
 		
-		private GrantWebDeployPublishingAccessCompletedEventHandler qq;
+		private GrantWebDeployPublishingAccessCompletedEventHandler GrantWebDeployPublishingAccessCompletedEvent;
 		
-		private RevokeWebDeployPublishingAccessCompletedEventHandler qr;
+		private RevokeWebDeployPublishingAccessCompletedEventHandler RevokeWebDeployPublishingAccessCompletedEvent;
 		
-		private DeleteHeliconApeGroupCompletedEventHandler qs;
+		private DeleteHeliconApeGroupCompletedEventHandler DeleteHeliconApeGroupCompletedEvent;
 		
-		private CheckLoadUserProfileCompletedEventHandler qt;
+		private CheckLoadUserProfileCompletedEventHandler CheckLoadUserProfileCompletedEvent;
 		
-		private EnableLoadUserProfileCompletedEventHandler qu;
+		private EnableLoadUserProfileCompletedEventHandler EnableLoadUserProfileCompletedEvent;
 		
-		private InitFeedsCompletedEventHandler qv;
+		private InitFeedsCompletedEventHandler InitFeedsCompletedEvent;
 		
-		private SetResourceLanguageCompletedEventHandler qw;
+		private SetResourceLanguageCompletedEventHandler SetResourceLanguageCompletedEvent;
 		
-		private GetGalleryLanguagesCompletedEventHandler qx;
+		private GetGalleryLanguagesCompletedEventHandler GetGalleryLanguagesCompletedEvent;
 		
-		private GetGalleryCategoriesCompletedEventHandler qy;
+		private GetGalleryCategoriesCompletedEventHandler GetGalleryCategoriesCompletedEvent;
 		
-		private GetGalleryApplicationsCompletedEventHandler qz;
+		private GetGalleryApplicationsCompletedEventHandler GetGalleryApplicationsCompletedEvent;
 		
-		private GetGalleryApplicationsFilteredCompletedEventHandler ra;
+		private GetGalleryApplicationsFilteredCompletedEventHandler GetGalleryApplicationsFilteredCompletedEvent;
 		
-		private IsMsDeployInstalledCompletedEventHandler rb;
+		private IsMsDeployInstalledCompletedEventHandler IsMsDeployInstalledCompletedEvent;
 		
 		
         /// <remarks/>
@@ -64,14 +64,14 @@ namespace BrabeRel.Providers.Web {
             // field is still null, Combine returns the handler passed in, so the first
             // subscription needs no special case.
             add {
-                this.qd = ((GetHeliconApeFoldersCompletedEventHandler)(System.Delegate.Combine(this.qd, value)));
+                this.GetHeliconApeFoldersCompletedEvent = ((GetHeliconApeFoldersCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeFoldersCompletedEvent, value)));
 
             }
             // Delegate.Remove takes off the last matching occurrence in the invocation list. When
             // that was the only handler, the field becomes null again, so any code raising the
             // event has to check for null first.
             remove {
-                this.qd = ((GetHeliconApeFoldersCompletedEventHandler)(System.Delegate.Remove(this.qd, value)));
+                this.GetHeliconApeFoldersCompletedEvent = ((GetHeliconApeFoldersCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeFoldersCompletedEvent, value)));
 
             }
         }
@@ -81,13 +81,13 @@ namespace BrabeRel.Providers.Web {
             // Subscribing the same handler twice puts it in the list twice, and it runs once per
             // subscription when the event is raised.
             add {
-                this.qe = ((GetHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Combine(this.qe, value)));
+                this.GetHeliconApeHttpdFolderCompletedEvent = ((GetHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeHttpdFolderCompletedEvent, value)));
 
             }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. A null value is also ignored by Remove.
             remove {
-                this.qe = ((GetHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Remove(this.qe, value)));
+                this.GetHeliconApeHttpdFolderCompletedEvent = ((GetHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeHttpdFolderCompletedEvent, value)));
 
             }
         }
@@ -97,13 +97,13 @@ namespace BrabeRel.Providers.Web {
             // Combine builds a new delegate and never changes the existing one. A copy of the
             // field taken before this assignment still holds the old list.
             add {
-                this.qf = ((GetHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.qf, value)));
+                this.GetHeliconApeFolderCompletedEvent = ((GetHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeFolderCompletedEvent, value)));
 
             }
             // Only an equal delegate, with the same target and method, is removed. A different
             // lambda with the same body is a different delegate and stays subscribed.
             remove {
-                this.qf = ((GetHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.qf, value)));
+                this.GetHeliconApeFolderCompletedEvent = ((GetHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeFolderCompletedEvent, value)));
 
             }
         }
@@ -112,13 +112,13 @@ namespace BrabeRel.Providers.Web {
         public event UpdateHeliconApeFolderCompletedEventHandler UpdateHeliconApeFolderCompleted {
             // Adding null leaves the field as it was, because Combine ignores a null argument.
             add {
-                this.qg = ((UpdateHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.qg, value)));
+                this.UpdateHeliconApeFolderCompletedEvent = ((UpdateHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.UpdateHeliconApeFolderCompletedEvent, value)));
 
             }
             // If a handler was subscribed twice, one removal leaves one copy. Two removals are
             // needed to stop it entirely.
             remove {
-                this.qg = ((UpdateHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.qg, value)));
+                this.UpdateHeliconApeFolderCompletedEvent = ((UpdateHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.UpdateHeliconApeFolderCompletedEvent, value)));
 
             }
         }
@@ -128,13 +128,13 @@ namespace BrabeRel.Providers.Web {
             // Each event keeps its own private field, so handlers for one operation are never
             // called for another.
             add {
-                this.qh = ((UpdateHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Combine(this.qh, value)));
+                this.UpdateHeliconApeHttpdFolderCompletedEvent = ((UpdateHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Combine(this.UpdateHeliconApeHttpdFolderCompletedEvent, value)));
 
             }
             // The field is reassigned to the result of Remove. Leaving out the assignment would
             // keep the handler subscribed.
             remove {
-                this.qh = ((UpdateHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Remove(this.qh, value)));
+                this.UpdateHeliconApeHttpdFolderCompletedEvent = ((UpdateHeliconApeHttpdFolderCompletedEventHandler)(System.Delegate.Remove(this.UpdateHeliconApeHttpdFolderCompletedEvent, value)));
 
             }
         }
@@ -142,11 +142,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event DeleteHeliconApeFolderCompletedEventHandler DeleteHeliconApeFolderCompleted {
             add {
-                this.qi = ((DeleteHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.qi, value)));
+                this.DeleteHeliconApeFolderCompletedEvent = ((DeleteHeliconApeFolderCompletedEventHandler)(System.Delegate.Combine(this.DeleteHeliconApeFolderCompletedEvent, value)));
 
             }
             remove {
-                this.qi = ((DeleteHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.qi, value)));
+                this.DeleteHeliconApeFolderCompletedEvent = ((DeleteHeliconApeFolderCompletedEventHandler)(System.Delegate.Remove(this.DeleteHeliconApeFolderCompletedEvent, value)));
 
             }
         }
@@ -154,11 +154,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetHeliconApeUsersCompletedEventHandler GetHeliconApeUsersCompleted {
             add {
-                this.qj = ((GetHeliconApeUsersCompletedEventHandler)(System.Delegate.Combine(this.qj, value)));
+                this.GetHeliconApeUsersCompletedEvent = ((GetHeliconApeUsersCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeUsersCompletedEvent, value)));
 
             }
             remove {
-                this.qj = ((GetHeliconApeUsersCompletedEventHandler)(System.Delegate.Remove(this.qj, value)));
+                this.GetHeliconApeUsersCompletedEvent = ((GetHeliconApeUsersCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeUsersCompletedEvent, value)));
 
             }
         }
@@ -166,11 +166,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetHeliconApeUserCompletedEventHandler GetHeliconApeUserCompleted {
             add {
-                this.qk = ((GetHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.qk, value)));
+                this.GetHeliconApeUserCompletedEvent = ((GetHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeUserCompletedEvent, value)));
 
             }
             remove {
-                this.qk = ((GetHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.qk, value)));
+                this.GetHeliconApeUserCompletedEvent = ((GetHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeUserCompletedEvent, value)));
 
             }
         }
@@ -178,11 +178,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event UpdateHeliconApeUserCompletedEventHandler UpdateHeliconApeUserCompleted {
             add {
-                this.ql = ((UpdateHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.ql, value)));
+                this.UpdateHeliconApeUserCompletedEvent = ((UpdateHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.UpdateHeliconApeUserCompletedEvent, value)));
 
             }
             remove {
-                this.ql = ((UpdateHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.ql, value)));
+                this.UpdateHeliconApeUserCompletedEvent = ((UpdateHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.UpdateHeliconApeUserCompletedEvent, value)));
 
             }
         }
@@ -190,11 +190,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event DeleteHeliconApeUserCompletedEventHandler DeleteHeliconApeUserCompleted {
             add {
-                this.qm = ((DeleteHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.qm, value)));
+                this.DeleteHeliconApeUserCompletedEvent = ((DeleteHeliconApeUserCompletedEventHandler)(System.Delegate.Combine(this.DeleteHeliconApeUserCompletedEvent, value)));
 
             }
             remove {
-                this.qm = ((DeleteHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.qm, value)));
+                this.DeleteHeliconApeUserCompletedEvent = ((DeleteHeliconApeUserCompletedEventHandler)(System.Delegate.Remove(this.DeleteHeliconApeUserCompletedEvent, value)));
 
             }
         }
@@ -202,11 +202,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetHeliconApeGroupsCompletedEventHandler GetHeliconApeGroupsCompleted {
             add {
-                this.qn = ((GetHeliconApeGroupsCompletedEventHandler)(System.Delegate.Combine(this.qn, value)));
+                this.GetHeliconApeGroupsCompletedEvent = ((GetHeliconApeGroupsCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeGroupsCompletedEvent, value)));
 
             }
             remove {
-                this.qn = ((GetHeliconApeGroupsCompletedEventHandler)(System.Delegate.Remove(this.qn, value)));
+                this.GetHeliconApeGroupsCompletedEvent = ((GetHeliconApeGroupsCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeGroupsCompletedEvent, value)));
 
             }
         }
@@ -214,11 +214,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetHeliconApeGroupCompletedEventHandler GetHeliconApeGroupCompleted {
             add {
-                this.qo = ((GetHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.qo, value)));
+                this.GetHeliconApeGroupCompletedEvent = ((GetHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.GetHeliconApeGroupCompletedEvent, value)));
 
             }
             remove {
-                this.qo = ((GetHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.qo, value)));
+                this.GetHeliconApeGroupCompletedEvent = ((GetHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.GetHeliconApeGroupCompletedEvent, value)));
 
             }
         }
@@ -226,11 +226,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event UpdateHeliconApeGroupCompletedEventHandler UpdateHeliconApeGroupCompleted {
             add {
-                this.qp = ((UpdateHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.qp, value)));
+                this.UpdateHeliconApeGroupCompletedEvent = ((UpdateHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.UpdateHeliconApeGroupCompletedEvent, value)));
 
             }
             remove {
-                this.qp = ((UpdateHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.qp, value)));
+                this.UpdateHeliconApeGroupCompletedEvent = ((UpdateHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.UpdateHeliconApeGroupCompletedEvent, value)));
 
             }
         }
@@ -240,13 +240,13 @@ namespace BrabeRel.Providers.Web {
             // Handlers run in the order they were added. Combine appends the new handler to the
             // end of the existing list.
             add {
-                this.qq = ((GrantWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Combine(this.qq, value)));
+                this.GrantWebDeployPublishingAccessCompletedEvent = ((GrantWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Combine(this.GrantWebDeployPublishingAccessCompletedEvent, value)));
 
             }
             // Removing a handler from the middle of the list keeps the others in their original
             // order.
             remove {
-                this.qq = ((GrantWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Remove(this.qq, value)));
+                this.GrantWebDeployPublishingAccessCompletedEvent = ((GrantWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Remove(this.GrantWebDeployPublishingAccessCompletedEvent, value)));
 
             }
         }
@@ -254,11 +254,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event RevokeWebDeployPublishingAccessCompletedEventHandler RevokeWebDeployPublishingAccessCompleted {
             add {
-                this.qr = ((RevokeWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Combine(this.qr, value)));
+                this.RevokeWebDeployPublishingAccessCompletedEvent = ((RevokeWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Combine(this.RevokeWebDeployPublishingAccessCompletedEvent, value)));
 
             }
             remove {
-                this.qr = ((RevokeWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Remove(this.qr, value)));
+                this.RevokeWebDeployPublishingAccessCompletedEvent = ((RevokeWebDeployPublishingAccessCompletedEventHandler)(System.Delegate.Remove(this.RevokeWebDeployPublishingAccessCompletedEvent, value)));
 
             }
         }
@@ -266,11 +266,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event DeleteHeliconApeGroupCompletedEventHandler DeleteHeliconApeGroupCompleted {
             add {
-                this.qs = ((DeleteHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.qs, value)));
+                this.DeleteHeliconApeGroupCompletedEvent = ((DeleteHeliconApeGroupCompletedEventHandler)(System.Delegate.Combine(this.DeleteHeliconApeGroupCompletedEvent, value)));
 
             }
             remove {
-                this.qs = ((DeleteHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.qs, value)));
+                this.DeleteHeliconApeGroupCompletedEvent = ((DeleteHeliconApeGroupCompletedEventHandler)(System.Delegate.Remove(this.DeleteHeliconApeGroupCompletedEvent, value)));
 
             }
         }
@@ -280,11 +280,11 @@ namespace BrabeRel.Providers.Web {
             // Each completion event follows the same pattern: add and remove only combine
             // delegates into the private field. Nothing here calls the server or raises the event.
             add {
-                this.qt = ((CheckLoadUserProfileCompletedEventHandler)(System.Delegate.Combine(this.qt, value)));
+                this.CheckLoadUserProfileCompletedEvent = ((CheckLoadUserProfileCompletedEventHandler)(System.Delegate.Combine(this.CheckLoadUserProfileCompletedEvent, value)));
 
             }
             remove {
-                this.qt = ((CheckLoadUserProfileCompletedEventHandler)(System.Delegate.Remove(this.qt, value)));
+                this.CheckLoadUserProfileCompletedEvent = ((CheckLoadUserProfileCompletedEventHandler)(System.Delegate.Remove(this.CheckLoadUserProfileCompletedEvent, value)));
 
             }
         }
@@ -294,11 +294,11 @@ namespace BrabeRel.Providers.Web {
             // The field stays null until the first handler is added. Before that, the event has no
             // subscribers.
             add {
-                this.qu = ((EnableLoadUserProfileCompletedEventHandler)(System.Delegate.Combine(this.qu, value)));
+                this.EnableLoadUserProfileCompletedEvent = ((EnableLoadUserProfileCompletedEventHandler)(System.Delegate.Combine(this.EnableLoadUserProfileCompletedEvent, value)));
 
             }
             remove {
-                this.qu = ((EnableLoadUserProfileCompletedEventHandler)(System.Delegate.Remove(this.qu, value)));
+                this.EnableLoadUserProfileCompletedEvent = ((EnableLoadUserProfileCompletedEventHandler)(System.Delegate.Remove(this.EnableLoadUserProfileCompletedEvent, value)));
 
             }
         }
@@ -308,11 +308,11 @@ namespace BrabeRel.Providers.Web {
             // The explicit accessors read and write the field in two separate steps. A concurrent
             // add and remove can overwrite each other's result.
             add {
-                this.qv = ((InitFeedsCompletedEventHandler)(System.Delegate.Combine(this.qv, value)));
+                this.InitFeedsCompletedEvent = ((InitFeedsCompletedEventHandler)(System.Delegate.Combine(this.InitFeedsCompletedEvent, value)));
 
             }
             remove {
-                this.qv = ((InitFeedsCompletedEventHandler)(System.Delegate.Remove(this.qv, value)));
+                this.InitFeedsCompletedEvent = ((InitFeedsCompletedEventHandler)(System.Delegate.Remove(this.InitFeedsCompletedEvent, value)));
 
             }
         }
@@ -320,11 +320,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event SetResourceLanguageCompletedEventHandler SetResourceLanguageCompleted {
             add {
-                this.qw = ((SetResourceLanguageCompletedEventHandler)(System.Delegate.Combine(this.qw, value)));
+                this.SetResourceLanguageCompletedEvent = ((SetResourceLanguageCompletedEventHandler)(System.Delegate.Combine(this.SetResourceLanguageCompletedEvent, value)));
 
             }
             remove {
-                this.qw = ((SetResourceLanguageCompletedEventHandler)(System.Delegate.Remove(this.qw, value)));
+                this.SetResourceLanguageCompletedEvent = ((SetResourceLanguageCompletedEventHandler)(System.Delegate.Remove(this.SetResourceLanguageCompletedEvent, value)));
 
             }
         }
@@ -332,11 +332,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetGalleryLanguagesCompletedEventHandler GetGalleryLanguagesCompleted {
             add {
-                this.qx = ((GetGalleryLanguagesCompletedEventHandler)(System.Delegate.Combine(this.qx, value)));
+                this.GetGalleryLanguagesCompletedEvent = ((GetGalleryLanguagesCompletedEventHandler)(System.Delegate.Combine(this.GetGalleryLanguagesCompletedEvent, value)));
 
             }
             remove {
-                this.qx = ((GetGalleryLanguagesCompletedEventHandler)(System.Delegate.Remove(this.qx, value)));
+                this.GetGalleryLanguagesCompletedEvent = ((GetGalleryLanguagesCompletedEventHandler)(System.Delegate.Remove(this.GetGalleryLanguagesCompletedEvent, value)));
 
             }
         }
@@ -344,11 +344,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetGalleryCategoriesCompletedEventHandler GetGalleryCategoriesCompleted {
             add {
-                this.qy = ((GetGalleryCategoriesCompletedEventHandler)(System.Delegate.Combine(this.qy, value)));
+                this.GetGalleryCategoriesCompletedEvent = ((GetGalleryCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetGalleryCategoriesCompletedEvent, value)));
 
             }
             remove {
-                this.qy = ((GetGalleryCategoriesCompletedEventHandler)(System.Delegate.Remove(this.qy, value)));
+                this.GetGalleryCategoriesCompletedEvent = ((GetGalleryCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetGalleryCategoriesCompletedEvent, value)));
 
             }
         }
@@ -356,11 +356,11 @@ namespace BrabeRel.Providers.Web {
         /// <remarks/>
         public event GetGalleryApplicationsCompletedEventHandler GetGalleryApplicationsCompleted {
             add {
-                this.qz = ((GetGalleryApplicationsCompletedEventHandler)(System.Delegate.Combine(this.qz, value)));
+                this.GetGalleryApplicationsCompletedEvent = ((GetGalleryApplicationsCompletedEventHandler)(System.Delegate.Combine(this.GetGalleryApplicationsCompletedEvent, value)));
 
             }
             remove {
-                this.qz = ((GetGalleryApplicationsCompletedEventHandler)(System.Delegate.Remove(this.qz, value)));
+                this.GetGalleryApplicationsCompletedEvent = ((GetGalleryApplicationsCompletedEventHandler)(System.Delegate.Remove(this.GetGalleryApplicationsCompletedEvent, value)));
 
             }
         }
@@ -370,11 +370,11 @@ namespace BrabeRel.Providers.Web {
             // The event name must match its handler type. A handler of any other delegate type
             // cannot be combined here without a cast failure.
             add {
-                this.ra = ((GetGalleryApplicationsFilteredCompletedEventHandler)(System.Delegate.Combine(this.ra, value)));
+                this.GetGalleryApplicationsFilteredCompletedEvent = ((GetGalleryApplicationsFilteredCompletedEventHandler)(System.Delegate.Combine(this.GetGalleryApplicationsFilteredCompletedEvent, value)));
 
             }
             remove {
-                this.ra = ((GetGalleryApplicationsFilteredCompletedEventHandler)(System.Delegate.Remove(this.ra, value)));
+                this.GetGalleryApplicationsFilteredCompletedEvent = ((GetGalleryApplicationsFilteredCompletedEventHandler)(System.Delegate.Remove(this.GetGalleryApplicationsFilteredCompletedEvent, value)));
 
             }
         }
@@ -384,11 +384,11 @@ namespace BrabeRel.Providers.Web {
             // Like the other events here, removing the last handler returns the field to null.
             // Adding one again afterwards starts a new, single-entry list.
             add {
-                this.rb = ((IsMsDeployInstalledCompletedEventHandler)(System.Delegate.Combine(this.rb, value)));
+                this.IsMsDeployInstalledCompletedEvent = ((IsMsDeployInstalledCompletedEventHandler)(System.Delegate.Combine(this.IsMsDeployInstalledCompletedEvent, value)));
 
             }
             remove {
-                this.rb = ((IsMsDeployInstalledCompletedEventHandler)(System.Delegate.Remove(this.rb, value)));
+                this.IsMsDeployInstalledCompletedEvent = ((IsMsDeployInstalledCompletedEventHandler)(System.Delegate.Remove(this.IsMsDeployInstalledCompletedEvent, value)));
 
             }
         }

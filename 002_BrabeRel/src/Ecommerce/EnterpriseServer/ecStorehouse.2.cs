@@ -1,57 +1,57 @@
 namespace BrabeRel.Ecommerce.EnterpriseServer {
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
-        private SetPaymentMethodCompletedEventHandler ks;
+        private SetPaymentMethodCompletedEventHandler SetPaymentMethodCompletedEvent;
         
-        private DeletePaymentMethodCompletedEventHandler kt;
+        private DeletePaymentMethodCompletedEventHandler DeletePaymentMethodCompletedEvent;
         
-        private AddTaxationCompletedEventHandler ku;
+        private AddTaxationCompletedEventHandler AddTaxationCompletedEvent;
         
-        private UpdateTaxationCompletedEventHandler kv;
+        private UpdateTaxationCompletedEventHandler UpdateTaxationCompletedEvent;
         
-        private DeleteTaxationCompletedEventHandler kw;
+        private DeleteTaxationCompletedEventHandler DeleteTaxationCompletedEvent;
         
-        private GetTaxationCompletedEventHandler kx;
+        private GetTaxationCompletedEventHandler GetTaxationCompletedEvent;
         
-        private GetTaxationsCountCompletedEventHandler ky;
+        private GetTaxationsCountCompletedEventHandler GetTaxationsCountCompletedEvent;
         
-        private GetTaxationsPagedCompletedEventHandler kz;
+        private GetTaxationsPagedCompletedEventHandler GetTaxationsPagedCompletedEvent;
         
-        private GetStoreSettingsCompletedEventHandler la;
+        private GetStoreSettingsCompletedEventHandler GetStoreSettingsCompletedEvent;
         
-        private SetStoreSettingsCompletedEventHandler lb;
+        private SetStoreSettingsCompletedEventHandler SetStoreSettingsCompletedEvent;
         
-        private SetInvoiceNotificationCompletedEventHandler lc;
+        private SetInvoiceNotificationCompletedEventHandler SetInvoiceNotificationCompletedEvent;
         
-        private SetPaymentReceivedNotificationCompletedEventHandler ld;
+        private SetPaymentReceivedNotificationCompletedEventHandler SetPaymentReceivedNotificationCompletedEvent;
         
-        private SetServiceActivatedNotificationCompletedEventHandler le;
+        private SetServiceActivatedNotificationCompletedEventHandler SetServiceActivatedNotificationCompletedEvent;
         
-        private SetServiceCancelledNotificationCompletedEventHandler lf;
+        private SetServiceCancelledNotificationCompletedEventHandler SetServiceCancelledNotificationCompletedEvent;
         
-        private SetServiceSuspendedNotificationCompletedEventHandler lg;
+        private SetServiceSuspendedNotificationCompletedEventHandler SetServiceSuspendedNotificationCompletedEvent;
         
-        private IsSupportedPluginActiveCompletedEventHandler lh;
+        private IsSupportedPluginActiveCompletedEventHandler IsSupportedPluginActiveCompletedEvent;
         
-        private IsInvoiceProcessedCompletedEventHandler li;
+        private IsInvoiceProcessedCompletedEventHandler IsInvoiceProcessedCompletedEvent;
         
-        private GetCustomersPaymentsCountCompletedEventHandler lj;
+        private GetCustomersPaymentsCountCompletedEventHandler GetCustomersPaymentsCountCompletedEvent;
         
-        private GetCustomersPaymentsPagedCompletedEventHandler lk;
+        private GetCustomersPaymentsPagedCompletedEventHandler GetCustomersPaymentsPagedCompletedEvent;
         
-        private DeleteCustomerPaymentCompletedEventHandler ll;
+        private DeleteCustomerPaymentCompletedEventHandler DeleteCustomerPaymentCompletedEvent;
         
-        private ChangeCustomerPaymentStatusCompletedEventHandler lm;
+        private ChangeCustomerPaymentStatusCompletedEventHandler ChangeCustomerPaymentStatusCompletedEvent;
         
-        private GetCustomersInvoicesCountCompletedEventHandler ln;
+        private GetCustomersInvoicesCountCompletedEventHandler GetCustomersInvoicesCountCompletedEvent;
         
-        private GetCustomersInvoicesPagedCompletedEventHandler lo;
+        private GetCustomersInvoicesPagedCompletedEventHandler GetCustomersInvoicesPagedCompletedEvent;
         
-        private GetCustomerInvoiceFormattedCompletedEventHandler lp;
+        private GetCustomerInvoiceFormattedCompletedEventHandler GetCustomerInvoiceFormattedCompletedEvent;
         
-        private GetCustomerInvoiceCompletedEventHandler lq;
+        private GetCustomerInvoiceCompletedEventHandler GetCustomerInvoiceCompletedEvent;
         
-        private AddCustomerPaymentCompletedEventHandler lr;
+        private AddCustomerPaymentCompletedEventHandler AddCustomerPaymentCompletedEvent;
         
         /// <summary>
         /// Each Completed event is paired with its own backing delegate field, so a subscriber is
@@ -62,124 +62,124 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
         public event SetPaymentMethodCompletedEventHandler SetPaymentMethodCompleted {
             // Subscribing the same handler twice adds it twice to the invocation list, so it runs
             // twice per completion until removed twice.
-            add { ks += value; }
-            remove { ks -= value; }
+            add { SetPaymentMethodCompletedEvent += value; }
+            remove { SetPaymentMethodCompletedEvent -= value; }
         }
         /// <summary>
         /// The pairing of event and field must stay one to one when events are added or reordered;
         /// pointing two events at one field would fire both sets of handlers for either operation.
         /// </summary>
         public event DeletePaymentMethodCompletedEventHandler DeletePaymentMethodCompleted {
-            add { kt += value; }
-            remove { kt -= value; }
+            add { DeletePaymentMethodCompletedEvent += value; }
+            remove { DeletePaymentMethodCompletedEvent -= value; }
         }
         public event AddTaxationCompletedEventHandler AddTaxationCompleted {
-            add { ku += value; }
-            remove { ku -= value; }
+            add { AddTaxationCompletedEvent += value; }
+            remove { AddTaxationCompletedEvent -= value; }
         }
         public event UpdateTaxationCompletedEventHandler UpdateTaxationCompleted {
-            add { kv += value; }
-            remove { kv -= value; }
+            add { UpdateTaxationCompletedEvent += value; }
+            remove { UpdateTaxationCompletedEvent -= value; }
         }
         public event DeleteTaxationCompletedEventHandler DeleteTaxationCompleted {
-            add { kw += value; }
-            remove { kw -= value; }
+            add { DeleteTaxationCompletedEvent += value; }
+            remove { DeleteTaxationCompletedEvent -= value; }
         }
         public event GetTaxationCompletedEventHandler GetTaxationCompleted {
-            add { kx += value; }
-            remove { kx -= value; }
+            add { GetTaxationCompletedEvent += value; }
+            remove { GetTaxationCompletedEvent -= value; }
         }
         /// <summary>
         /// Count and Paged completions are separate events, so a pager that needs both the total
         /// and a page must subscribe to each and wait for both.
         /// </summary>
         public event GetTaxationsCountCompletedEventHandler GetTaxationsCountCompleted {
-            add { ky += value; }
-            remove { ky -= value; }
+            add { GetTaxationsCountCompletedEvent += value; }
+            remove { GetTaxationsCountCompletedEvent -= value; }
         }
         public event GetTaxationsPagedCompletedEventHandler GetTaxationsPagedCompleted {
-            add { kz += value; }
-            remove { kz -= value; }
+            add { GetTaxationsPagedCompletedEvent += value; }
+            remove { GetTaxationsPagedCompletedEvent -= value; }
         }
         public event GetStoreSettingsCompletedEventHandler GetStoreSettingsCompleted {
-            add { la += value; }
-            remove { la -= value; }
+            add { GetStoreSettingsCompletedEvent += value; }
+            remove { GetStoreSettingsCompletedEvent -= value; }
         }
         public event SetStoreSettingsCompletedEventHandler SetStoreSettingsCompleted {
-            add { lb += value; }
-            remove { lb -= value; }
+            add { SetStoreSettingsCompletedEvent += value; }
+            remove { SetStoreSettingsCompletedEvent -= value; }
         }
         public event SetInvoiceNotificationCompletedEventHandler SetInvoiceNotificationCompleted {
-            add { lc += value; }
-            remove { lc -= value; }
+            add { SetInvoiceNotificationCompletedEvent += value; }
+            remove { SetInvoiceNotificationCompletedEvent -= value; }
         }
         public event SetPaymentReceivedNotificationCompletedEventHandler SetPaymentReceivedNotificationCompleted {
-            add { ld += value; }
-            remove { ld -= value; }
+            add { SetPaymentReceivedNotificationCompletedEvent += value; }
+            remove { SetPaymentReceivedNotificationCompletedEvent -= value; }
         }
         public event SetServiceActivatedNotificationCompletedEventHandler SetServiceActivatedNotificationCompleted {
-            add { le += value; }
-            remove { le -= value; }
+            add { SetServiceActivatedNotificationCompletedEvent += value; }
+            remove { SetServiceActivatedNotificationCompletedEvent -= value; }
         }
         public event SetServiceCancelledNotificationCompletedEventHandler SetServiceCancelledNotificationCompleted {
-            add { lf += value; }
-            remove { lf -= value; }
+            add { SetServiceCancelledNotificationCompletedEvent += value; }
+            remove { SetServiceCancelledNotificationCompletedEvent -= value; }
         }
         public event SetServiceSuspendedNotificationCompletedEventHandler SetServiceSuspendedNotificationCompleted {
-            add { lg += value; }
-            remove { lg -= value; }
+            add { SetServiceSuspendedNotificationCompletedEvent += value; }
+            remove { SetServiceSuspendedNotificationCompletedEvent -= value; }
         }
         /// <summary>
         /// Accessors take no lock, so subscribing or unsubscribing from several threads while a
         /// call is in flight can lose a handler.
         /// </summary>
         public event IsSupportedPluginActiveCompletedEventHandler IsSupportedPluginActiveCompleted {
-            add { lh += value; }
-            remove { lh -= value; }
+            add { IsSupportedPluginActiveCompletedEvent += value; }
+            remove { IsSupportedPluginActiveCompletedEvent -= value; }
         }
         public event IsInvoiceProcessedCompletedEventHandler IsInvoiceProcessedCompleted {
-            add { li += value; }
-            remove { li -= value; }
+            add { IsInvoiceProcessedCompletedEvent += value; }
+            remove { IsInvoiceProcessedCompletedEvent -= value; }
         }
         public event GetCustomersPaymentsCountCompletedEventHandler GetCustomersPaymentsCountCompleted {
-            add { lj += value; }
-            remove { lj -= value; }
+            add { GetCustomersPaymentsCountCompletedEvent += value; }
+            remove { GetCustomersPaymentsCountCompletedEvent -= value; }
         }
         public event GetCustomersPaymentsPagedCompletedEventHandler GetCustomersPaymentsPagedCompleted {
-            add { lk += value; }
-            remove { lk -= value; }
+            add { GetCustomersPaymentsPagedCompletedEvent += value; }
+            remove { GetCustomersPaymentsPagedCompletedEvent -= value; }
         }
         public event DeleteCustomerPaymentCompletedEventHandler DeleteCustomerPaymentCompleted {
-            add { ll += value; }
-            remove { ll -= value; }
+            add { DeleteCustomerPaymentCompletedEvent += value; }
+            remove { DeleteCustomerPaymentCompletedEvent -= value; }
         }
         public event ChangeCustomerPaymentStatusCompletedEventHandler ChangeCustomerPaymentStatusCompleted {
-            add { lm += value; }
-            remove { lm -= value; }
+            add { ChangeCustomerPaymentStatusCompletedEvent += value; }
+            remove { ChangeCustomerPaymentStatusCompletedEvent -= value; }
         }
         public event GetCustomersInvoicesCountCompletedEventHandler GetCustomersInvoicesCountCompleted {
-            add { ln += value; }
-            remove { ln -= value; }
+            add { GetCustomersInvoicesCountCompletedEvent += value; }
+            remove { GetCustomersInvoicesCountCompletedEvent -= value; }
         }
         public event GetCustomersInvoicesPagedCompletedEventHandler GetCustomersInvoicesPagedCompleted {
-            add { lo += value; }
-            remove { lo -= value; }
+            add { GetCustomersInvoicesPagedCompletedEvent += value; }
+            remove { GetCustomersInvoicesPagedCompletedEvent -= value; }
         }
         /// <summary>
         /// Formatted and plain invoice retrieval raise different events; a handler on one is not
         /// called by the other.
         /// </summary>
         public event GetCustomerInvoiceFormattedCompletedEventHandler GetCustomerInvoiceFormattedCompleted {
-            add { lp += value; }
-            remove { lp -= value; }
+            add { GetCustomerInvoiceFormattedCompletedEvent += value; }
+            remove { GetCustomerInvoiceFormattedCompletedEvent -= value; }
         }
         public event GetCustomerInvoiceCompletedEventHandler GetCustomerInvoiceCompleted {
-            add { lq += value; }
-            remove { lq -= value; }
+            add { GetCustomerInvoiceCompletedEvent += value; }
+            remove { GetCustomerInvoiceCompletedEvent -= value; }
         }
         public event AddCustomerPaymentCompletedEventHandler AddCustomerPaymentCompleted {
-            add { lr += value; }
-            remove { lr -= value; }
+            add { AddCustomerPaymentCompletedEvent += value; }
+            remove { AddCustomerPaymentCompletedEvent -= value; }
         }
     }
 }

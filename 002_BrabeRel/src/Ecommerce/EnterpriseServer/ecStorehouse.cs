@@ -9,59 +9,59 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
     /// <remarks/>
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
-        private UpdateTopLevelDomainCompletedEventHandler jr;
+        private UpdateTopLevelDomainCompletedEventHandler UpdateTopLevelDomainCompletedEvent;
         
-        private GetProductsCountByTypeCompletedEventHandler js;
+        private GetProductsCountByTypeCompletedEventHandler GetProductsCountByTypeCompletedEvent;
         
-        private GetProductsPagedByTypeCompletedEventHandler jt;
+        private GetProductsPagedByTypeCompletedEventHandler GetProductsPagedByTypeCompletedEvent;
         
-        private GetHostingPlansTakenCompletedEventHandler ju;
+        private GetHostingPlansTakenCompletedEventHandler GetHostingPlansTakenCompletedEvent;
         
-        private GetHostingAddonsTakenCompletedEventHandler jv;
+        private GetHostingAddonsTakenCompletedEventHandler GetHostingAddonsTakenCompletedEvent;
         
-        private GetHostingPlanCompletedEventHandler jw;
+        private GetHostingPlanCompletedEventHandler GetHostingPlanCompletedEvent;
         
-        private GetHostingAddonCompletedEventHandler jx;
+        private GetHostingAddonCompletedEventHandler GetHostingAddonCompletedEvent;
         
-        private GetHostingPlanCyclesCompletedEventHandler jy;
+        private GetHostingPlanCyclesCompletedEventHandler GetHostingPlanCyclesCompletedEvent;
         
-        private GetHostingAddonCyclesCompletedEventHandler jz;
+        private GetHostingAddonCyclesCompletedEventHandler GetHostingAddonCyclesCompletedEvent;
         
-        private GetProductHighlightsCompletedEventHandler ka;
+        private GetProductHighlightsCompletedEventHandler GetProductHighlightsCompletedEvent;
         
-        private GetProductCategoriesCompletedEventHandler kb;
+        private GetProductCategoriesCompletedEventHandler GetProductCategoriesCompletedEvent;
         
-        private GetProductCategoriesIdsCompletedEventHandler kc;
+        private GetProductCategoriesIdsCompletedEventHandler GetProductCategoriesIdsCompletedEvent;
         
-        private DeleteProductCompletedEventHandler kd;
+        private DeleteProductCompletedEventHandler DeleteProductCompletedEvent;
         
-        private GetAddonProductsCompletedEventHandler ke;
+        private GetAddonProductsCompletedEventHandler GetAddonProductsCompletedEvent;
         
-        private GetAddonProductsIdsCompletedEventHandler kf;
+        private GetAddonProductsIdsCompletedEventHandler GetAddonProductsIdsCompletedEvent;
         
-        private GetProductsByTypeCompletedEventHandler kg;
+        private GetProductsByTypeCompletedEventHandler GetProductsByTypeCompletedEvent;
         
-        private GetTopLevelDomainsPagedCompletedEventHandler kh;
+        private GetTopLevelDomainsPagedCompletedEventHandler GetTopLevelDomainsPagedCompletedEvent;
         
-        private GetTopLevelDomainCompletedEventHandler ki;
+        private GetTopLevelDomainCompletedEventHandler GetTopLevelDomainCompletedEvent;
         
-        private GetTopLevelDomainCyclesCompletedEventHandler kj;
+        private GetTopLevelDomainCyclesCompletedEventHandler GetTopLevelDomainCyclesCompletedEvent;
         
-        private GetSupportedPluginsByGroupCompletedEventHandler kk;
+        private GetSupportedPluginsByGroupCompletedEventHandler GetSupportedPluginsByGroupCompletedEvent;
         
-        private GetPaymentMethodCompletedEventHandler kl;
+        private GetPaymentMethodCompletedEventHandler GetPaymentMethodCompletedEvent;
         
-        private SetPaymentProfileCompletedEventHandler km;
+        private SetPaymentProfileCompletedEventHandler SetPaymentProfileCompletedEvent;
         
-        private GetPaymentProfileCompletedEventHandler kn;
+        private GetPaymentProfileCompletedEventHandler GetPaymentProfileCompletedEvent;
         
-        private DeletePaymentProfileCompletedEventHandler ko;
+        private DeletePaymentProfileCompletedEventHandler DeletePaymentProfileCompletedEvent;
         
-        private PaymentProfileExistsCompletedEventHandler kp;
+        private PaymentProfileExistsCompletedEventHandler PaymentProfileExistsCompletedEvent;
         
-        private GetPluginPropertiesCompletedEventHandler kq;
+        private GetPluginPropertiesCompletedEventHandler GetPluginPropertiesCompletedEvent;
         
-        private SetPluginPropertiesCompletedEventHandler kr;
+        private SetPluginPropertiesCompletedEventHandler SetPluginPropertiesCompletedEvent;
         
         
         /// <remarks/>
@@ -71,12 +71,12 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
             add {
                 // Delegate.Combine returns the base Delegate type, so the cast is needed to store
                 // the result; both operands share this handler type, so the cast cannot fail.
-                this.jr = ((UpdateTopLevelDomainCompletedEventHandler)(System.Delegate.Combine(this.jr, value)));
+                this.UpdateTopLevelDomainCompletedEvent = ((UpdateTopLevelDomainCompletedEventHandler)(System.Delegate.Combine(this.UpdateTopLevelDomainCompletedEvent, value)));
             }
             remove {
                 // Delegate.Remove takes out the last matching occurrence of the handler; a handler
                 // that was never added, or null, leaves the field unchanged.
-                this.jr = ((UpdateTopLevelDomainCompletedEventHandler)(System.Delegate.Remove(this.jr, value)));
+                this.UpdateTopLevelDomainCompletedEvent = ((UpdateTopLevelDomainCompletedEventHandler)(System.Delegate.Remove(this.UpdateTopLevelDomainCompletedEvent, value)));
             }
         }
         
@@ -85,12 +85,12 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
             add {
                 // While the field is still null, Combine returns the new handler itself; adding
                 // null keeps the current list as it is.
-                this.js = ((GetProductsCountByTypeCompletedEventHandler)(System.Delegate.Combine(this.js, value)));
+                this.GetProductsCountByTypeCompletedEvent = ((GetProductsCountByTypeCompletedEventHandler)(System.Delegate.Combine(this.GetProductsCountByTypeCompletedEvent, value)));
             }
             remove {
                 // Removing the only handler makes Remove return null, so the field goes back to
                 // null rather than to an empty list, and invoking it in that state would throw.
-                this.js = ((GetProductsCountByTypeCompletedEventHandler)(System.Delegate.Remove(this.js, value)));
+                this.GetProductsCountByTypeCompletedEvent = ((GetProductsCountByTypeCompletedEventHandler)(System.Delegate.Remove(this.GetProductsCountByTypeCompletedEvent, value)));
             }
         }
         
@@ -99,12 +99,12 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
             add {
                 // Adding the same handler twice stores it twice, so it runs twice each time the
                 // list is invoked, and one removal takes out only one copy.
-                this.jt = ((GetProductsPagedByTypeCompletedEventHandler)(System.Delegate.Combine(this.jt, value)));
+                this.GetProductsPagedByTypeCompletedEvent = ((GetProductsPagedByTypeCompletedEventHandler)(System.Delegate.Combine(this.GetProductsPagedByTypeCompletedEvent, value)));
             }
             remove {
                 // Delegates compare by target object and method, so a new delegate built over the
                 // same instance method removes an earlier subscription.
-                this.jt = ((GetProductsPagedByTypeCompletedEventHandler)(System.Delegate.Remove(this.jt, value)));
+                this.GetProductsPagedByTypeCompletedEvent = ((GetProductsPagedByTypeCompletedEventHandler)(System.Delegate.Remove(this.GetProductsPagedByTypeCompletedEvent, value)));
             }
         }
         
@@ -112,22 +112,22 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
         public event GetHostingPlansTakenCompletedEventHandler GetHostingPlansTakenCompleted {
             add {
                 // Invoking the combined delegate calls the handlers in the order they were added.
-                this.ju = ((GetHostingPlansTakenCompletedEventHandler)(System.Delegate.Combine(this.ju, value)));
+                this.GetHostingPlansTakenCompletedEvent = ((GetHostingPlansTakenCompletedEventHandler)(System.Delegate.Combine(this.GetHostingPlansTakenCompletedEvent, value)));
             }
             remove {
                 // Combine and Remove build a new delegate and never change the existing one, so a
                 // copy of the field taken earlier keeps the list it had.
-                this.ju = ((GetHostingPlansTakenCompletedEventHandler)(System.Delegate.Remove(this.ju, value)));
+                this.GetHostingPlansTakenCompletedEvent = ((GetHostingPlansTakenCompletedEventHandler)(System.Delegate.Remove(this.GetHostingPlansTakenCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetHostingAddonsTakenCompletedEventHandler GetHostingAddonsTakenCompleted {
             add {
-                this.jv = ((GetHostingAddonsTakenCompletedEventHandler)(System.Delegate.Combine(this.jv, value)));
+                this.GetHostingAddonsTakenCompletedEvent = ((GetHostingAddonsTakenCompletedEventHandler)(System.Delegate.Combine(this.GetHostingAddonsTakenCompletedEvent, value)));
             }
             remove {
-                this.jv = ((GetHostingAddonsTakenCompletedEventHandler)(System.Delegate.Remove(this.jv, value)));
+                this.GetHostingAddonsTakenCompletedEvent = ((GetHostingAddonsTakenCompletedEventHandler)(System.Delegate.Remove(this.GetHostingAddonsTakenCompletedEvent, value)));
             }
         }
         
@@ -137,12 +137,12 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
                 // A handler added as a lambda can be removed only by passing that same delegate
                 // instance, since a second lambda written the same way compiles to a different
                 // method.
-                this.jw = ((GetHostingPlanCompletedEventHandler)(System.Delegate.Combine(this.jw, value)));
+                this.GetHostingPlanCompletedEvent = ((GetHostingPlanCompletedEventHandler)(System.Delegate.Combine(this.GetHostingPlanCompletedEvent, value)));
             }
             remove {
                 // Removing from a field that is still null returns null, so unsubscribing before
                 // any subscription leaves the field null without an error.
-                this.jw = ((GetHostingPlanCompletedEventHandler)(System.Delegate.Remove(this.jw, value)));
+                this.GetHostingPlanCompletedEvent = ((GetHostingPlanCompletedEventHandler)(System.Delegate.Remove(this.GetHostingPlanCompletedEvent, value)));
             }
         }
         
@@ -151,213 +151,213 @@ namespace BrabeRel.Ecommerce.EnterpriseServer {
             add {
                 // If the value is itself a combined delegate, all of its handlers are appended
                 // after the existing ones in their own order.
-                this.jx = ((GetHostingAddonCompletedEventHandler)(System.Delegate.Combine(this.jx, value)));
+                this.GetHostingAddonCompletedEvent = ((GetHostingAddonCompletedEventHandler)(System.Delegate.Combine(this.GetHostingAddonCompletedEvent, value)));
             }
             remove {
                 // Removing a combined delegate takes its handlers out only where they appear
                 // together and in the same order in the current list; otherwise the list stays as
                 // it was.
-                this.jx = ((GetHostingAddonCompletedEventHandler)(System.Delegate.Remove(this.jx, value)));
+                this.GetHostingAddonCompletedEvent = ((GetHostingAddonCompletedEventHandler)(System.Delegate.Remove(this.GetHostingAddonCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetHostingPlanCyclesCompletedEventHandler GetHostingPlanCyclesCompleted {
             add {
-                this.jy = ((GetHostingPlanCyclesCompletedEventHandler)(System.Delegate.Combine(this.jy, value)));
+                this.GetHostingPlanCyclesCompletedEvent = ((GetHostingPlanCyclesCompletedEventHandler)(System.Delegate.Combine(this.GetHostingPlanCyclesCompletedEvent, value)));
             }
             remove {
-                this.jy = ((GetHostingPlanCyclesCompletedEventHandler)(System.Delegate.Remove(this.jy, value)));
+                this.GetHostingPlanCyclesCompletedEvent = ((GetHostingPlanCyclesCompletedEventHandler)(System.Delegate.Remove(this.GetHostingPlanCyclesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetHostingAddonCyclesCompletedEventHandler GetHostingAddonCyclesCompleted {
             add {
-                this.jz = ((GetHostingAddonCyclesCompletedEventHandler)(System.Delegate.Combine(this.jz, value)));
+                this.GetHostingAddonCyclesCompletedEvent = ((GetHostingAddonCyclesCompletedEventHandler)(System.Delegate.Combine(this.GetHostingAddonCyclesCompletedEvent, value)));
             }
             remove {
-                this.jz = ((GetHostingAddonCyclesCompletedEventHandler)(System.Delegate.Remove(this.jz, value)));
+                this.GetHostingAddonCyclesCompletedEvent = ((GetHostingAddonCyclesCompletedEventHandler)(System.Delegate.Remove(this.GetHostingAddonCyclesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProductHighlightsCompletedEventHandler GetProductHighlightsCompleted {
             add {
-                this.ka = ((GetProductHighlightsCompletedEventHandler)(System.Delegate.Combine(this.ka, value)));
+                this.GetProductHighlightsCompletedEvent = ((GetProductHighlightsCompletedEventHandler)(System.Delegate.Combine(this.GetProductHighlightsCompletedEvent, value)));
             }
             remove {
-                this.ka = ((GetProductHighlightsCompletedEventHandler)(System.Delegate.Remove(this.ka, value)));
+                this.GetProductHighlightsCompletedEvent = ((GetProductHighlightsCompletedEventHandler)(System.Delegate.Remove(this.GetProductHighlightsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProductCategoriesCompletedEventHandler GetProductCategoriesCompleted {
             add {
-                this.kb = ((GetProductCategoriesCompletedEventHandler)(System.Delegate.Combine(this.kb, value)));
+                this.GetProductCategoriesCompletedEvent = ((GetProductCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetProductCategoriesCompletedEvent, value)));
             }
             remove {
-                this.kb = ((GetProductCategoriesCompletedEventHandler)(System.Delegate.Remove(this.kb, value)));
+                this.GetProductCategoriesCompletedEvent = ((GetProductCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetProductCategoriesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProductCategoriesIdsCompletedEventHandler GetProductCategoriesIdsCompleted {
             add {
-                this.kc = ((GetProductCategoriesIdsCompletedEventHandler)(System.Delegate.Combine(this.kc, value)));
+                this.GetProductCategoriesIdsCompletedEvent = ((GetProductCategoriesIdsCompletedEventHandler)(System.Delegate.Combine(this.GetProductCategoriesIdsCompletedEvent, value)));
             }
             remove {
-                this.kc = ((GetProductCategoriesIdsCompletedEventHandler)(System.Delegate.Remove(this.kc, value)));
+                this.GetProductCategoriesIdsCompletedEvent = ((GetProductCategoriesIdsCompletedEventHandler)(System.Delegate.Remove(this.GetProductCategoriesIdsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteProductCompletedEventHandler DeleteProductCompleted {
             add {
-                this.kd = ((DeleteProductCompletedEventHandler)(System.Delegate.Combine(this.kd, value)));
+                this.DeleteProductCompletedEvent = ((DeleteProductCompletedEventHandler)(System.Delegate.Combine(this.DeleteProductCompletedEvent, value)));
             }
             remove {
-                this.kd = ((DeleteProductCompletedEventHandler)(System.Delegate.Remove(this.kd, value)));
+                this.DeleteProductCompletedEvent = ((DeleteProductCompletedEventHandler)(System.Delegate.Remove(this.DeleteProductCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetAddonProductsCompletedEventHandler GetAddonProductsCompleted {
             add {
-                this.ke = ((GetAddonProductsCompletedEventHandler)(System.Delegate.Combine(this.ke, value)));
+                this.GetAddonProductsCompletedEvent = ((GetAddonProductsCompletedEventHandler)(System.Delegate.Combine(this.GetAddonProductsCompletedEvent, value)));
             }
             remove {
-                this.ke = ((GetAddonProductsCompletedEventHandler)(System.Delegate.Remove(this.ke, value)));
+                this.GetAddonProductsCompletedEvent = ((GetAddonProductsCompletedEventHandler)(System.Delegate.Remove(this.GetAddonProductsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetAddonProductsIdsCompletedEventHandler GetAddonProductsIdsCompleted {
             add {
-                this.kf = ((GetAddonProductsIdsCompletedEventHandler)(System.Delegate.Combine(this.kf, value)));
+                this.GetAddonProductsIdsCompletedEvent = ((GetAddonProductsIdsCompletedEventHandler)(System.Delegate.Combine(this.GetAddonProductsIdsCompletedEvent, value)));
             }
             remove {
-                this.kf = ((GetAddonProductsIdsCompletedEventHandler)(System.Delegate.Remove(this.kf, value)));
+                this.GetAddonProductsIdsCompletedEvent = ((GetAddonProductsIdsCompletedEventHandler)(System.Delegate.Remove(this.GetAddonProductsIdsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProductsByTypeCompletedEventHandler GetProductsByTypeCompleted {
             add {
-                this.kg = ((GetProductsByTypeCompletedEventHandler)(System.Delegate.Combine(this.kg, value)));
+                this.GetProductsByTypeCompletedEvent = ((GetProductsByTypeCompletedEventHandler)(System.Delegate.Combine(this.GetProductsByTypeCompletedEvent, value)));
             }
             remove {
-                this.kg = ((GetProductsByTypeCompletedEventHandler)(System.Delegate.Remove(this.kg, value)));
+                this.GetProductsByTypeCompletedEvent = ((GetProductsByTypeCompletedEventHandler)(System.Delegate.Remove(this.GetProductsByTypeCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTopLevelDomainsPagedCompletedEventHandler GetTopLevelDomainsPagedCompleted {
             add {
-                this.kh = ((GetTopLevelDomainsPagedCompletedEventHandler)(System.Delegate.Combine(this.kh, value)));
+                this.GetTopLevelDomainsPagedCompletedEvent = ((GetTopLevelDomainsPagedCompletedEventHandler)(System.Delegate.Combine(this.GetTopLevelDomainsPagedCompletedEvent, value)));
             }
             remove {
-                this.kh = ((GetTopLevelDomainsPagedCompletedEventHandler)(System.Delegate.Remove(this.kh, value)));
+                this.GetTopLevelDomainsPagedCompletedEvent = ((GetTopLevelDomainsPagedCompletedEventHandler)(System.Delegate.Remove(this.GetTopLevelDomainsPagedCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTopLevelDomainCompletedEventHandler GetTopLevelDomainCompleted {
             add {
-                this.ki = ((GetTopLevelDomainCompletedEventHandler)(System.Delegate.Combine(this.ki, value)));
+                this.GetTopLevelDomainCompletedEvent = ((GetTopLevelDomainCompletedEventHandler)(System.Delegate.Combine(this.GetTopLevelDomainCompletedEvent, value)));
             }
             remove {
-                this.ki = ((GetTopLevelDomainCompletedEventHandler)(System.Delegate.Remove(this.ki, value)));
+                this.GetTopLevelDomainCompletedEvent = ((GetTopLevelDomainCompletedEventHandler)(System.Delegate.Remove(this.GetTopLevelDomainCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTopLevelDomainCyclesCompletedEventHandler GetTopLevelDomainCyclesCompleted {
             add {
-                this.kj = ((GetTopLevelDomainCyclesCompletedEventHandler)(System.Delegate.Combine(this.kj, value)));
+                this.GetTopLevelDomainCyclesCompletedEvent = ((GetTopLevelDomainCyclesCompletedEventHandler)(System.Delegate.Combine(this.GetTopLevelDomainCyclesCompletedEvent, value)));
             }
             remove {
-                this.kj = ((GetTopLevelDomainCyclesCompletedEventHandler)(System.Delegate.Remove(this.kj, value)));
+                this.GetTopLevelDomainCyclesCompletedEvent = ((GetTopLevelDomainCyclesCompletedEventHandler)(System.Delegate.Remove(this.GetTopLevelDomainCyclesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSupportedPluginsByGroupCompletedEventHandler GetSupportedPluginsByGroupCompleted {
             add {
-                this.kk = ((GetSupportedPluginsByGroupCompletedEventHandler)(System.Delegate.Combine(this.kk, value)));
+                this.GetSupportedPluginsByGroupCompletedEvent = ((GetSupportedPluginsByGroupCompletedEventHandler)(System.Delegate.Combine(this.GetSupportedPluginsByGroupCompletedEvent, value)));
             }
             remove {
-                this.kk = ((GetSupportedPluginsByGroupCompletedEventHandler)(System.Delegate.Remove(this.kk, value)));
+                this.GetSupportedPluginsByGroupCompletedEvent = ((GetSupportedPluginsByGroupCompletedEventHandler)(System.Delegate.Remove(this.GetSupportedPluginsByGroupCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetPaymentMethodCompletedEventHandler GetPaymentMethodCompleted {
             add {
-                this.kl = ((GetPaymentMethodCompletedEventHandler)(System.Delegate.Combine(this.kl, value)));
+                this.GetPaymentMethodCompletedEvent = ((GetPaymentMethodCompletedEventHandler)(System.Delegate.Combine(this.GetPaymentMethodCompletedEvent, value)));
             }
             remove {
-                this.kl = ((GetPaymentMethodCompletedEventHandler)(System.Delegate.Remove(this.kl, value)));
+                this.GetPaymentMethodCompletedEvent = ((GetPaymentMethodCompletedEventHandler)(System.Delegate.Remove(this.GetPaymentMethodCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SetPaymentProfileCompletedEventHandler SetPaymentProfileCompleted {
             add {
-                this.km = ((SetPaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.km, value)));
+                this.SetPaymentProfileCompletedEvent = ((SetPaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.SetPaymentProfileCompletedEvent, value)));
             }
             remove {
-                this.km = ((SetPaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.km, value)));
+                this.SetPaymentProfileCompletedEvent = ((SetPaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.SetPaymentProfileCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetPaymentProfileCompletedEventHandler GetPaymentProfileCompleted {
             add {
-                this.kn = ((GetPaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.kn, value)));
+                this.GetPaymentProfileCompletedEvent = ((GetPaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.GetPaymentProfileCompletedEvent, value)));
             }
             remove {
-                this.kn = ((GetPaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.kn, value)));
+                this.GetPaymentProfileCompletedEvent = ((GetPaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.GetPaymentProfileCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event DeletePaymentProfileCompletedEventHandler DeletePaymentProfileCompleted {
             add {
-                this.ko = ((DeletePaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.ko, value)));
+                this.DeletePaymentProfileCompletedEvent = ((DeletePaymentProfileCompletedEventHandler)(System.Delegate.Combine(this.DeletePaymentProfileCompletedEvent, value)));
             }
             remove {
-                this.ko = ((DeletePaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.ko, value)));
+                this.DeletePaymentProfileCompletedEvent = ((DeletePaymentProfileCompletedEventHandler)(System.Delegate.Remove(this.DeletePaymentProfileCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event PaymentProfileExistsCompletedEventHandler PaymentProfileExistsCompleted {
             add {
-                this.kp = ((PaymentProfileExistsCompletedEventHandler)(System.Delegate.Combine(this.kp, value)));
+                this.PaymentProfileExistsCompletedEvent = ((PaymentProfileExistsCompletedEventHandler)(System.Delegate.Combine(this.PaymentProfileExistsCompletedEvent, value)));
             }
             remove {
-                this.kp = ((PaymentProfileExistsCompletedEventHandler)(System.Delegate.Remove(this.kp, value)));
+                this.PaymentProfileExistsCompletedEvent = ((PaymentProfileExistsCompletedEventHandler)(System.Delegate.Remove(this.PaymentProfileExistsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetPluginPropertiesCompletedEventHandler GetPluginPropertiesCompleted {
             add {
-                this.kq = ((GetPluginPropertiesCompletedEventHandler)(System.Delegate.Combine(this.kq, value)));
+                this.GetPluginPropertiesCompletedEvent = ((GetPluginPropertiesCompletedEventHandler)(System.Delegate.Combine(this.GetPluginPropertiesCompletedEvent, value)));
             }
             remove {
-                this.kq = ((GetPluginPropertiesCompletedEventHandler)(System.Delegate.Remove(this.kq, value)));
+                this.GetPluginPropertiesCompletedEvent = ((GetPluginPropertiesCompletedEventHandler)(System.Delegate.Remove(this.GetPluginPropertiesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SetPluginPropertiesCompletedEventHandler SetPluginPropertiesCompleted {
             add {
-                this.kr = ((SetPluginPropertiesCompletedEventHandler)(System.Delegate.Combine(this.kr, value)));
+                this.SetPluginPropertiesCompletedEvent = ((SetPluginPropertiesCompletedEventHandler)(System.Delegate.Combine(this.SetPluginPropertiesCompletedEvent, value)));
             }
             remove {
-                this.kr = ((SetPluginPropertiesCompletedEventHandler)(System.Delegate.Remove(this.kr, value)));
+                this.SetPluginPropertiesCompletedEvent = ((SetPluginPropertiesCompletedEventHandler)(System.Delegate.Remove(this.SetPluginPropertiesCompletedEvent, value)));
             }
         }
     }
