@@ -66,42 +66,42 @@ namespace BrabeRel.EnterpriseServer {
             add {
                 // Take one snapshot of the field. Every later step works on this copy rather than
                 // rereading this.GetMailboxPermissionsCompletedEvent, which another thread may replace at any point.
-                GetMailboxPermissionsCompletedEventHandler h = this.GetMailboxPermissionsCompletedEvent;
-                GetMailboxPermissionsCompletedEventHandler i;
+                GetMailboxPermissionsCompletedEventHandler current = this.GetMailboxPermissionsCompletedEvent;
+                GetMailboxPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
+                    snapshot = current;
                     // Delegates are immutable, so Combine builds a new invocation list with value
-                    // appended after the handlers already in i, and i stays untouched for the
-                    // comparison below. When i is null the result is just value. When value is
-                    // null the result is i, and publishing it changes nothing.
-                    GetMailboxPermissionsCompletedEventHandler j = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    // CompareExchange stores j only if this.GetMailboxPermissionsCompletedEvent still holds the snapshot i, and it
+                    // appended after the handlers already in snapshot, and snapshot stays untouched for the
+                    // comparison below. When snapshot is null the result is just value. When value is
+                    // null the result is snapshot, and publishing it changes nothing.
+                    GetMailboxPermissionsCompletedEventHandler updated = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    // CompareExchange stores updated only if this.GetMailboxPermissionsCompletedEvent still holds snapshot, and it
                     // returns what the field held at that moment. If another thread subscribed or
-                    // unsubscribed in between, the returned value differs from i and nothing is
+                    // unsubscribed in between, the returned value differs from snapshot and nothing is
                     // written. The loop then retries on top of the newer list, so neither thread's
                     // change is lost.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, j, i);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribing mirrors add, with Remove in place of Combine, and follows the same
             // snapshot, build and compare order.
             remove {
-                GetMailboxPermissionsCompletedEventHandler h = this.GetMailboxPermissionsCompletedEvent;
-                GetMailboxPermissionsCompletedEventHandler i;
+                GetMailboxPermissionsCompletedEventHandler current = this.GetMailboxPermissionsCompletedEvent;
+                GetMailboxPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
+                    snapshot = current;
                     // Remove drops only the last occurrence of value's invocation list, so a
                     // handler added twice must be removed twice before it stops running. Removing
-                    // null or a handler that is not subscribed returns i unchanged. Removing the
+                    // null or a handler that is not subscribed returns snapshot unchanged. Removing the
                     // only handler returns null, which leaves the event with no subscribers.
-                    GetMailboxPermissionsCompletedEventHandler j = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
+                    GetMailboxPermissionsCompletedEventHandler updated = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
                     // This is the same publish-or-retry step as in add. A concurrent add cannot
                     // bring back a handler removed here, and this removal cannot drop a handler
                     // another thread has just added.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, j, i);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMailboxPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -111,26 +111,26 @@ namespace BrabeRel.EnterpriseServer {
             // field this.SetMailboxPermissionsCompletedEvent. Each event keeps a separate list, and pointing two events at one
             // field would merge their subscribers.
             add {
-                SetMailboxPermissionsCompletedEventHandler h = this.SetMailboxPermissionsCompletedEvent;
-                SetMailboxPermissionsCompletedEventHandler i;
+                SetMailboxPermissionsCompletedEventHandler current = this.SetMailboxPermissionsCompletedEvent;
+                SetMailboxPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetMailboxPermissionsCompletedEventHandler updated = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribing retries on this.SetMailboxPermissionsCompletedEvent until no other thread has changed it between the
             // snapshot and the exchange.
             remove {
-                SetMailboxPermissionsCompletedEventHandler h = this.SetMailboxPermissionsCompletedEvent;
-                SetMailboxPermissionsCompletedEventHandler i;
+                SetMailboxPermissionsCompletedEventHandler current = this.SetMailboxPermissionsCompletedEvent;
+                SetMailboxPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetMailboxPermissionsCompletedEventHandler j = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetMailboxPermissionsCompletedEventHandler updated = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetMailboxPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -139,26 +139,26 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe through a compare-and-retry loop on this.CreateContactCompletedEvent, so concurrent subscribers to
             // CreateContactCompleted are all kept.
             add {
-                CreateContactCompletedEventHandler h = this.CreateContactCompletedEvent;
-                CreateContactCompletedEventHandler i;
+                CreateContactCompletedEventHandler current = this.CreateContactCompletedEvent;
+                CreateContactCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, j, i);
+                    snapshot = current;
+                    CreateContactCompletedEventHandler updated = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.CreateContactCompletedEvent. A handler that was never added leaves the list as it is,
             // and the loop ends after one pass.
             remove {
-                CreateContactCompletedEventHandler h = this.CreateContactCompletedEvent;
-                CreateContactCompletedEventHandler i;
+                CreateContactCompletedEventHandler current = this.CreateContactCompletedEvent;
+                CreateContactCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CreateContactCompletedEventHandler j = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, j, i);
+                    snapshot = current;
+                    CreateContactCompletedEventHandler updated = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateContactCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -167,26 +167,26 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.DeleteContactCompletedEvent. Combine appends, so handlers keep the order in which they were
             // added.
             add {
-                DeleteContactCompletedEventHandler h = this.DeleteContactCompletedEvent;
-                DeleteContactCompletedEventHandler i;
+                DeleteContactCompletedEventHandler current = this.DeleteContactCompletedEvent;
+                DeleteContactCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteContactCompletedEventHandler updated = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.DeleteContactCompletedEvent. Removing the last remaining handler sets the field back to
             // null.
             remove {
-                DeleteContactCompletedEventHandler h = this.DeleteContactCompletedEvent;
-                DeleteContactCompletedEventHandler i;
+                DeleteContactCompletedEventHandler current = this.DeleteContactCompletedEvent;
+                DeleteContactCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteContactCompletedEventHandler j = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteContactCompletedEventHandler updated = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteContactCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -195,25 +195,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.GetContactGeneralSettingsCompletedEvent by snapshot, combine and compare-exchange, retrying while
             // another thread changes the field.
             add {
-                GetContactGeneralSettingsCompletedEventHandler h = this.GetContactGeneralSettingsCompletedEvent;
-                GetContactGeneralSettingsCompletedEventHandler i;
+                GetContactGeneralSettingsCompletedEventHandler current = this.GetContactGeneralSettingsCompletedEvent;
+                GetContactGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetContactGeneralSettingsCompletedEventHandler updated = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetContactGeneralSettingsCompletedEvent, using the same retry rule as subscribing.
             remove {
-                GetContactGeneralSettingsCompletedEventHandler h = this.GetContactGeneralSettingsCompletedEvent;
-                GetContactGeneralSettingsCompletedEventHandler i;
+                GetContactGeneralSettingsCompletedEventHandler current = this.GetContactGeneralSettingsCompletedEvent;
+                GetContactGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetContactGeneralSettingsCompletedEventHandler j = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetContactGeneralSettingsCompletedEventHandler updated = ((GetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContactGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -222,26 +222,26 @@ namespace BrabeRel.EnterpriseServer {
             // This event's list lives in this.SetContactGeneralSettingsCompletedEvent. Add and remove must both use this same field, or
             // removals would miss the handlers that were added.
             add {
-                SetContactGeneralSettingsCompletedEventHandler h = this.SetContactGeneralSettingsCompletedEvent;
-                SetContactGeneralSettingsCompletedEventHandler i;
+                SetContactGeneralSettingsCompletedEventHandler current = this.SetContactGeneralSettingsCompletedEvent;
+                SetContactGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetContactGeneralSettingsCompletedEventHandler updated = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetContactGeneralSettingsCompletedEvent, retrying until the exchange sees the snapshot it started
             // from.
             remove {
-                SetContactGeneralSettingsCompletedEventHandler h = this.SetContactGeneralSettingsCompletedEvent;
-                SetContactGeneralSettingsCompletedEventHandler i;
+                SetContactGeneralSettingsCompletedEventHandler current = this.SetContactGeneralSettingsCompletedEvent;
+                SetContactGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetContactGeneralSettingsCompletedEventHandler j = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetContactGeneralSettingsCompletedEventHandler updated = ((SetContactGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetContactGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -249,26 +249,26 @@ namespace BrabeRel.EnterpriseServer {
         public event GetContactMailFlowSettingsCompletedEventHandler GetContactMailFlowSettingsCompleted {
             // Subscribe on this.GetContactMailFlowSettingsCompletedEvent. A null value leaves the list unchanged.
             add {
-                GetContactMailFlowSettingsCompletedEventHandler h = this.GetContactMailFlowSettingsCompletedEvent;
-                GetContactMailFlowSettingsCompletedEventHandler i;
+                GetContactMailFlowSettingsCompletedEventHandler current = this.GetContactMailFlowSettingsCompletedEvent;
+                GetContactMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetContactMailFlowSettingsCompletedEventHandler updated = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetContactMailFlowSettingsCompletedEvent. Only one occurrence of a duplicated handler is removed per
             // call.
             remove {
-                GetContactMailFlowSettingsCompletedEventHandler h = this.GetContactMailFlowSettingsCompletedEvent;
-                GetContactMailFlowSettingsCompletedEventHandler i;
+                GetContactMailFlowSettingsCompletedEventHandler current = this.GetContactMailFlowSettingsCompletedEvent;
+                GetContactMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetContactMailFlowSettingsCompletedEventHandler j = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetContactMailFlowSettingsCompletedEventHandler updated = ((GetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContactMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -277,26 +277,26 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.SetContactMailFlowSettingsCompletedEvent, with the same lock-free pattern as the other completion
             // events.
             add {
-                SetContactMailFlowSettingsCompletedEventHandler h = this.SetContactMailFlowSettingsCompletedEvent;
-                SetContactMailFlowSettingsCompletedEventHandler i;
+                SetContactMailFlowSettingsCompletedEventHandler current = this.SetContactMailFlowSettingsCompletedEvent;
+                SetContactMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetContactMailFlowSettingsCompletedEventHandler updated = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetContactMailFlowSettingsCompletedEvent. A failed exchange means the list changed, so the removal
             // is redone on the newer list.
             remove {
-                SetContactMailFlowSettingsCompletedEventHandler h = this.SetContactMailFlowSettingsCompletedEvent;
-                SetContactMailFlowSettingsCompletedEventHandler i;
+                SetContactMailFlowSettingsCompletedEventHandler current = this.SetContactMailFlowSettingsCompletedEvent;
+                SetContactMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetContactMailFlowSettingsCompletedEventHandler j = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetContactMailFlowSettingsCompletedEventHandler updated = ((SetContactMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetContactMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -305,25 +305,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.CreateDistributionListCompletedEvent. The new list is built before the exchange, so a retry rebuilds
             // it from the fresh value.
             add {
-                CreateDistributionListCompletedEventHandler h = this.CreateDistributionListCompletedEvent;
-                CreateDistributionListCompletedEventHandler i;
+                CreateDistributionListCompletedEventHandler current = this.CreateDistributionListCompletedEvent;
+                CreateDistributionListCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, j, i);
+                    snapshot = current;
+                    CreateDistributionListCompletedEventHandler updated = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.CreateDistributionListCompletedEvent, retrying on concurrent changes.
             remove {
-                CreateDistributionListCompletedEventHandler h = this.CreateDistributionListCompletedEvent;
-                CreateDistributionListCompletedEventHandler i;
+                CreateDistributionListCompletedEventHandler current = this.CreateDistributionListCompletedEvent;
+                CreateDistributionListCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CreateDistributionListCompletedEventHandler j = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, j, i);
+                    snapshot = current;
+                    CreateDistributionListCompletedEventHandler updated = ((CreateDistributionListCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDistributionListCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -331,25 +331,25 @@ namespace BrabeRel.EnterpriseServer {
         public event DeleteDistributionListCompletedEventHandler DeleteDistributionListCompleted {
             // Subscribe on this.DeleteDistributionListCompletedEvent. Adding the same handler twice makes it run twice.
             add {
-                DeleteDistributionListCompletedEventHandler h = this.DeleteDistributionListCompletedEvent;
-                DeleteDistributionListCompletedEventHandler i;
+                DeleteDistributionListCompletedEventHandler current = this.DeleteDistributionListCompletedEvent;
+                DeleteDistributionListCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteDistributionListCompletedEventHandler updated = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.DeleteDistributionListCompletedEvent. Removing an absent handler is a no-op.
             remove {
-                DeleteDistributionListCompletedEventHandler h = this.DeleteDistributionListCompletedEvent;
-                DeleteDistributionListCompletedEventHandler i;
+                DeleteDistributionListCompletedEventHandler current = this.DeleteDistributionListCompletedEvent;
+                DeleteDistributionListCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteDistributionListCompletedEventHandler j = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteDistributionListCompletedEventHandler updated = ((DeleteDistributionListCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -357,25 +357,25 @@ namespace BrabeRel.EnterpriseServer {
         public event GetDistributionListGeneralSettingsCompletedEventHandler GetDistributionListGeneralSettingsCompleted {
             // Subscribe on this.GetDistributionListGeneralSettingsCompletedEvent through compare-and-retry.
             add {
-                GetDistributionListGeneralSettingsCompletedEventHandler h = this.GetDistributionListGeneralSettingsCompletedEvent;
-                GetDistributionListGeneralSettingsCompletedEventHandler i;
+                GetDistributionListGeneralSettingsCompletedEventHandler current = this.GetDistributionListGeneralSettingsCompletedEvent;
+                GetDistributionListGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListGeneralSettingsCompletedEventHandler updated = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetDistributionListGeneralSettingsCompletedEvent through compare-and-retry.
             remove {
-                GetDistributionListGeneralSettingsCompletedEventHandler h = this.GetDistributionListGeneralSettingsCompletedEvent;
-                GetDistributionListGeneralSettingsCompletedEventHandler i;
+                GetDistributionListGeneralSettingsCompletedEventHandler current = this.GetDistributionListGeneralSettingsCompletedEvent;
+                GetDistributionListGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListGeneralSettingsCompletedEventHandler j = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListGeneralSettingsCompletedEventHandler updated = ((GetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -384,25 +384,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.SetDistributionListGeneralSettingsCompletedEvent. Concurrent adds all survive because each one retries against
             // the latest list.
             add {
-                SetDistributionListGeneralSettingsCompletedEventHandler h = this.SetDistributionListGeneralSettingsCompletedEvent;
-                SetDistributionListGeneralSettingsCompletedEventHandler i;
+                SetDistributionListGeneralSettingsCompletedEventHandler current = this.SetDistributionListGeneralSettingsCompletedEvent;
+                SetDistributionListGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListGeneralSettingsCompletedEventHandler updated = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetDistributionListGeneralSettingsCompletedEvent, which becomes null once no handlers remain.
             remove {
-                SetDistributionListGeneralSettingsCompletedEventHandler h = this.SetDistributionListGeneralSettingsCompletedEvent;
-                SetDistributionListGeneralSettingsCompletedEventHandler i;
+                SetDistributionListGeneralSettingsCompletedEventHandler current = this.SetDistributionListGeneralSettingsCompletedEvent;
+                SetDistributionListGeneralSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListGeneralSettingsCompletedEventHandler j = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListGeneralSettingsCompletedEventHandler updated = ((SetDistributionListGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListGeneralSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -410,53 +410,53 @@ namespace BrabeRel.EnterpriseServer {
         public event GetDistributionListMailFlowSettingsCompletedEventHandler GetDistributionListMailFlowSettingsCompleted {
             // Subscribe on this.GetDistributionListMailFlowSettingsCompletedEvent, with the same loop as above.
             add {
-                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.GetDistributionListMailFlowSettingsCompletedEvent;
-                GetDistributionListMailFlowSettingsCompletedEventHandler i;
+                GetDistributionListMailFlowSettingsCompletedEventHandler current = this.GetDistributionListMailFlowSettingsCompletedEvent;
+                GetDistributionListMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListMailFlowSettingsCompletedEventHandler updated = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetDistributionListMailFlowSettingsCompletedEvent, with the same loop as above.
             remove {
-                GetDistributionListMailFlowSettingsCompletedEventHandler h = this.GetDistributionListMailFlowSettingsCompletedEvent;
-                GetDistributionListMailFlowSettingsCompletedEventHandler i;
+                GetDistributionListMailFlowSettingsCompletedEventHandler current = this.GetDistributionListMailFlowSettingsCompletedEvent;
+                GetDistributionListMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListMailFlowSettingsCompletedEventHandler j = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListMailFlowSettingsCompletedEventHandler updated = ((GetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
         /// <remarks/>
         public event SetDistributionListMailFlowSettingsCompletedEventHandler SetDistributionListMailFlowSettingsCompleted {
-            // Subscribe on this.SetDistributionListMailFlowSettingsCompletedEvent. The snapshot i is kept separate from h so the loop can tell
+            // Subscribe on this.SetDistributionListMailFlowSettingsCompletedEvent. The snapshot is kept separate from current so the loop can tell
             // whether the exchange took effect.
             add {
-                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.SetDistributionListMailFlowSettingsCompletedEvent;
-                SetDistributionListMailFlowSettingsCompletedEventHandler i;
+                SetDistributionListMailFlowSettingsCompletedEventHandler current = this.SetDistributionListMailFlowSettingsCompletedEvent;
+                SetDistributionListMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListMailFlowSettingsCompletedEventHandler updated = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetDistributionListMailFlowSettingsCompletedEvent, redoing Remove on the current list whenever the exchange
             // fails.
             remove {
-                SetDistributionListMailFlowSettingsCompletedEventHandler h = this.SetDistributionListMailFlowSettingsCompletedEvent;
-                SetDistributionListMailFlowSettingsCompletedEventHandler i;
+                SetDistributionListMailFlowSettingsCompletedEventHandler current = this.SetDistributionListMailFlowSettingsCompletedEvent;
+                SetDistributionListMailFlowSettingsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListMailFlowSettingsCompletedEventHandler j = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListMailFlowSettingsCompletedEventHandler updated = ((SetDistributionListMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListMailFlowSettingsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -464,25 +464,25 @@ namespace BrabeRel.EnterpriseServer {
         public event GetDistributionListEmailAddressesCompletedEventHandler GetDistributionListEmailAddressesCompleted {
             // Subscribe on this.GetDistributionListEmailAddressesCompletedEvent.
             add {
-                GetDistributionListEmailAddressesCompletedEventHandler h = this.GetDistributionListEmailAddressesCompletedEvent;
-                GetDistributionListEmailAddressesCompletedEventHandler i;
+                GetDistributionListEmailAddressesCompletedEventHandler current = this.GetDistributionListEmailAddressesCompletedEvent;
+                GetDistributionListEmailAddressesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListEmailAddressesCompletedEventHandler updated = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetDistributionListEmailAddressesCompletedEvent. Only the last matching occurrence is removed.
             remove {
-                GetDistributionListEmailAddressesCompletedEventHandler h = this.GetDistributionListEmailAddressesCompletedEvent;
-                GetDistributionListEmailAddressesCompletedEventHandler i;
+                GetDistributionListEmailAddressesCompletedEventHandler current = this.GetDistributionListEmailAddressesCompletedEvent;
+                GetDistributionListEmailAddressesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListEmailAddressesCompletedEventHandler j = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListEmailAddressesCompletedEventHandler updated = ((GetDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListEmailAddressesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -490,25 +490,25 @@ namespace BrabeRel.EnterpriseServer {
         public event AddDistributionListEmailAddressCompletedEventHandler AddDistributionListEmailAddressCompleted {
             // Subscribe on this.AddDistributionListEmailAddressCompletedEvent.
             add {
-                AddDistributionListEmailAddressCompletedEventHandler h = this.AddDistributionListEmailAddressCompletedEvent;
-                AddDistributionListEmailAddressCompletedEventHandler i;
+                AddDistributionListEmailAddressCompletedEventHandler current = this.AddDistributionListEmailAddressCompletedEvent;
+                AddDistributionListEmailAddressCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, j, i);
+                    snapshot = current;
+                    AddDistributionListEmailAddressCompletedEventHandler updated = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.AddDistributionListEmailAddressCompletedEvent.
             remove {
-                AddDistributionListEmailAddressCompletedEventHandler h = this.AddDistributionListEmailAddressCompletedEvent;
-                AddDistributionListEmailAddressCompletedEventHandler i;
+                AddDistributionListEmailAddressCompletedEventHandler current = this.AddDistributionListEmailAddressCompletedEvent;
+                AddDistributionListEmailAddressCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    AddDistributionListEmailAddressCompletedEventHandler j = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, j, i);
+                    snapshot = current;
+                    AddDistributionListEmailAddressCompletedEventHandler updated = ((AddDistributionListEmailAddressCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddDistributionListEmailAddressCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -516,25 +516,25 @@ namespace BrabeRel.EnterpriseServer {
         public event SetDistributionListPrimaryEmailAddressCompletedEventHandler SetDistributionListPrimaryEmailAddressCompleted {
             // Subscribe on this.SetDistributionListPrimaryEmailAddressCompletedEvent.
             add {
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler i;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler current = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListPrimaryEmailAddressCompletedEventHandler updated = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetDistributionListPrimaryEmailAddressCompletedEvent.
             remove {
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler h = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
-                SetDistributionListPrimaryEmailAddressCompletedEventHandler i;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler current = this.SetDistributionListPrimaryEmailAddressCompletedEvent;
+                SetDistributionListPrimaryEmailAddressCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListPrimaryEmailAddressCompletedEventHandler j = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListPrimaryEmailAddressCompletedEventHandler updated = ((SetDistributionListPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPrimaryEmailAddressCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -542,25 +542,25 @@ namespace BrabeRel.EnterpriseServer {
         public event DeleteDistributionListEmailAddressesCompletedEventHandler DeleteDistributionListEmailAddressesCompleted {
             // Subscribe on this.DeleteDistributionListEmailAddressesCompletedEvent.
             add {
-                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.DeleteDistributionListEmailAddressesCompletedEvent;
-                DeleteDistributionListEmailAddressesCompletedEventHandler i;
+                DeleteDistributionListEmailAddressesCompletedEventHandler current = this.DeleteDistributionListEmailAddressesCompletedEvent;
+                DeleteDistributionListEmailAddressesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteDistributionListEmailAddressesCompletedEventHandler updated = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.DeleteDistributionListEmailAddressesCompletedEvent.
             remove {
-                DeleteDistributionListEmailAddressesCompletedEventHandler h = this.DeleteDistributionListEmailAddressesCompletedEvent;
-                DeleteDistributionListEmailAddressesCompletedEventHandler i;
+                DeleteDistributionListEmailAddressesCompletedEventHandler current = this.DeleteDistributionListEmailAddressesCompletedEvent;
+                DeleteDistributionListEmailAddressesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    DeleteDistributionListEmailAddressesCompletedEventHandler j = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, j, i);
+                    snapshot = current;
+                    DeleteDistributionListEmailAddressesCompletedEventHandler updated = ((DeleteDistributionListEmailAddressesCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteDistributionListEmailAddressesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -568,25 +568,25 @@ namespace BrabeRel.EnterpriseServer {
         public event SetDistributionListPermissionsCompletedEventHandler SetDistributionListPermissionsCompleted {
             // Subscribe on this.SetDistributionListPermissionsCompletedEvent.
             add {
-                SetDistributionListPermissionsCompletedEventHandler h = this.SetDistributionListPermissionsCompletedEvent;
-                SetDistributionListPermissionsCompletedEventHandler i;
+                SetDistributionListPermissionsCompletedEventHandler current = this.SetDistributionListPermissionsCompletedEvent;
+                SetDistributionListPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListPermissionsCompletedEventHandler updated = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.SetDistributionListPermissionsCompletedEvent.
             remove {
-                SetDistributionListPermissionsCompletedEventHandler h = this.SetDistributionListPermissionsCompletedEvent;
-                SetDistributionListPermissionsCompletedEventHandler i;
+                SetDistributionListPermissionsCompletedEventHandler current = this.SetDistributionListPermissionsCompletedEvent;
+                SetDistributionListPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    SetDistributionListPermissionsCompletedEventHandler j = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    SetDistributionListPermissionsCompletedEventHandler updated = ((SetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDistributionListPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -595,25 +595,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.GetDistributionListPermissionsCompletedEvent. This event's list is separate from the
             // SetDistributionListPermissionsCompleted list in this.SetDistributionListPermissionsCompletedEvent.
             add {
-                GetDistributionListPermissionsCompletedEventHandler h = this.GetDistributionListPermissionsCompletedEvent;
-                GetDistributionListPermissionsCompletedEventHandler i;
+                GetDistributionListPermissionsCompletedEventHandler current = this.GetDistributionListPermissionsCompletedEvent;
+                GetDistributionListPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListPermissionsCompletedEventHandler updated = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetDistributionListPermissionsCompletedEvent.
             remove {
-                GetDistributionListPermissionsCompletedEventHandler h = this.GetDistributionListPermissionsCompletedEvent;
-                GetDistributionListPermissionsCompletedEventHandler i;
+                GetDistributionListPermissionsCompletedEventHandler current = this.GetDistributionListPermissionsCompletedEvent;
+                GetDistributionListPermissionsCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetDistributionListPermissionsCompletedEventHandler j = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, j, i);
+                    snapshot = current;
+                    GetDistributionListPermissionsCompletedEventHandler updated = ((GetDistributionListPermissionsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionListPermissionsCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -622,25 +622,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.GetMobileDevicesCompletedEvent. GetMobileDevicesCompleted and GetMobileDeviceCompleted use
             // different fields, so their subscribers never mix.
             add {
-                GetMobileDevicesCompletedEventHandler h = this.GetMobileDevicesCompletedEvent;
-                GetMobileDevicesCompletedEventHandler i;
+                GetMobileDevicesCompletedEventHandler current = this.GetMobileDevicesCompletedEvent;
+                GetMobileDevicesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, j, i);
+                    snapshot = current;
+                    GetMobileDevicesCompletedEventHandler updated = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetMobileDevicesCompletedEvent.
             remove {
-                GetMobileDevicesCompletedEventHandler h = this.GetMobileDevicesCompletedEvent;
-                GetMobileDevicesCompletedEventHandler i;
+                GetMobileDevicesCompletedEventHandler current = this.GetMobileDevicesCompletedEvent;
+                GetMobileDevicesCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetMobileDevicesCompletedEventHandler j = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, j, i);
+                    snapshot = current;
+                    GetMobileDevicesCompletedEventHandler updated = ((GetMobileDevicesCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDevicesCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -648,25 +648,25 @@ namespace BrabeRel.EnterpriseServer {
         public event GetMobileDeviceCompletedEventHandler GetMobileDeviceCompleted {
             // Subscribe on this.GetMobileDeviceCompletedEvent.
             add {
-                GetMobileDeviceCompletedEventHandler h = this.GetMobileDeviceCompletedEvent;
-                GetMobileDeviceCompletedEventHandler i;
+                GetMobileDeviceCompletedEventHandler current = this.GetMobileDeviceCompletedEvent;
+                GetMobileDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    GetMobileDeviceCompletedEventHandler updated = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.GetMobileDeviceCompletedEvent.
             remove {
-                GetMobileDeviceCompletedEventHandler h = this.GetMobileDeviceCompletedEvent;
-                GetMobileDeviceCompletedEventHandler i;
+                GetMobileDeviceCompletedEventHandler current = this.GetMobileDeviceCompletedEvent;
+                GetMobileDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    GetMobileDeviceCompletedEventHandler j = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    GetMobileDeviceCompletedEventHandler updated = ((GetMobileDeviceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMobileDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -674,26 +674,26 @@ namespace BrabeRel.EnterpriseServer {
         public event WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompleted {
             // Subscribe on this.WipeDataFromDeviceCompletedEvent, with the same lock-free add as the other completion events.
             add {
-                WipeDataFromDeviceCompletedEventHandler h = this.WipeDataFromDeviceCompletedEvent;
-                WipeDataFromDeviceCompletedEventHandler i;
+                WipeDataFromDeviceCompletedEventHandler current = this.WipeDataFromDeviceCompletedEvent;
+                WipeDataFromDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    WipeDataFromDeviceCompletedEventHandler updated = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.WipeDataFromDeviceCompletedEvent. Removing a handler that is not there leaves the field
             // unchanged.
             remove {
-                WipeDataFromDeviceCompletedEventHandler h = this.WipeDataFromDeviceCompletedEvent;
-                WipeDataFromDeviceCompletedEventHandler i;
+                WipeDataFromDeviceCompletedEventHandler current = this.WipeDataFromDeviceCompletedEvent;
+                WipeDataFromDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    WipeDataFromDeviceCompletedEventHandler j = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    WipeDataFromDeviceCompletedEventHandler updated = ((WipeDataFromDeviceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.WipeDataFromDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -702,25 +702,25 @@ namespace BrabeRel.EnterpriseServer {
             // Subscribe on this.CancelRemoteWipeRequestCompletedEvent. This list is separate from WipeDataFromDeviceCompleted's list
             // in this.WipeDataFromDeviceCompletedEvent.
             add {
-                CancelRemoteWipeRequestCompletedEventHandler h = this.CancelRemoteWipeRequestCompletedEvent;
-                CancelRemoteWipeRequestCompletedEventHandler i;
+                CancelRemoteWipeRequestCompletedEventHandler current = this.CancelRemoteWipeRequestCompletedEvent;
+                CancelRemoteWipeRequestCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, j, i);
+                    snapshot = current;
+                    CancelRemoteWipeRequestCompletedEventHandler updated = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.CancelRemoteWipeRequestCompletedEvent.
             remove {
-                CancelRemoteWipeRequestCompletedEventHandler h = this.CancelRemoteWipeRequestCompletedEvent;
-                CancelRemoteWipeRequestCompletedEventHandler i;
+                CancelRemoteWipeRequestCompletedEventHandler current = this.CancelRemoteWipeRequestCompletedEvent;
+                CancelRemoteWipeRequestCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    CancelRemoteWipeRequestCompletedEventHandler j = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, j, i);
+                    snapshot = current;
+                    CancelRemoteWipeRequestCompletedEventHandler updated = ((CancelRemoteWipeRequestCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CancelRemoteWipeRequestCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
         
@@ -728,25 +728,25 @@ namespace BrabeRel.EnterpriseServer {
         public event RemoveDeviceCompletedEventHandler RemoveDeviceCompleted {
             // Subscribe on this.RemoveDeviceCompletedEvent.
             add {
-                RemoveDeviceCompletedEventHandler h = this.RemoveDeviceCompletedEvent;
-                RemoveDeviceCompletedEventHandler i;
+                RemoveDeviceCompletedEventHandler current = this.RemoveDeviceCompletedEvent;
+                RemoveDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Combine(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    RemoveDeviceCompletedEventHandler updated = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
             // Unsubscribe from this.RemoveDeviceCompletedEvent. Removing the only handler leaves the field null.
             remove {
-                RemoveDeviceCompletedEventHandler h = this.RemoveDeviceCompletedEvent;
-                RemoveDeviceCompletedEventHandler i;
+                RemoveDeviceCompletedEventHandler current = this.RemoveDeviceCompletedEvent;
+                RemoveDeviceCompletedEventHandler snapshot;
                 do {
-                    i = h;
-                    RemoveDeviceCompletedEventHandler j = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Remove(i, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, j, i);
+                    snapshot = current;
+                    RemoveDeviceCompletedEventHandler updated = ((RemoveDeviceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveDeviceCompletedEvent, updated, snapshot);
                 }
-                while (((object)h != (object)i));
+                while (((object)current != (object)snapshot));
             }
         }
     }
